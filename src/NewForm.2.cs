@@ -1,0 +1,357 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using System.Resources;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace FillForm
+{
+    public partial class NewForm : Form
+    {
+        /// <summary>
+        /// Draws the boxed name, sex, citizenship and birth-date block at offset (x, y) in
+        /// millimetres. c selects the longer layout with birthplace, document issue date and
+        /// series/number, or the shorter layout with only the document type and series/number.
+        /// </summary>
+        public static void fioBold(bool c, float x, float y,float leftMargin,float topMargin, Font font1, System.Drawing.Printing.PrintPageEventArgs e)
+
+        {
+            e.Graphics.DrawString("Фамилия",font1, Brushes.Black, x + leftMargin, y + 1f + topMargin, new StringFormat());
+            // float.Parse uses the current culture, so "3,7" means 3.7 only where the decimal
+            // separator is a comma. Under a culture that uses a dot, the comma can be taken as a
+            // group separator and the value can become 37, which would change every box size in
+            // this method.
+            kvadratBold(41, x + leftMargin+17f, y+topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            
+            e.Graphics.DrawString("Имя", font1, Brushes.Black, x + leftMargin, y + 7f + topMargin, new StringFormat());
+            // The name boxes start 8.5 mm right of the label, which is narrower than the surname
+            // offset of 17 mm because "Имя" is shorter.
+            kvadratBold(21, x +leftMargin+ 7f + 2f - float.Parse("0,5"), y + 6f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            
+            e.Graphics.DrawString("Отчество", font1, Brushes.Black, x + leftMargin+100f, y + 7f + topMargin, new StringFormat());
+            kvadratBold(18, x + leftMargin+116f, y + 6f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            
+            e.Graphics.DrawString("Пол:", font1, Brushes.Black, x + leftMargin, y + 13f +topMargin, new StringFormat());
+            e.Graphics.DrawString("муж", font1, Brushes.Black, x + leftMargin + 10f, y + 13f+topMargin, new StringFormat());
+            kvadratBold(1, x + leftMargin+19f + 1f, y + 12f+topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            e.Graphics.DrawString("жен", font1, Brushes.Black, x + leftMargin + 25f, y + 13f + topMargin, new StringFormat());
+            kvadratBold(1, x + leftMargin+32f + 1f, y + 12f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            e.Graphics.DrawString(".", font1, Brushes.Black, x + leftMargin + 37f, y + 13f + topMargin, new StringFormat());
+            e.Graphics.DrawString("Гражданство", font1, Brushes.Black, x + leftMargin + 40f, y + 13f + topMargin, new StringFormat());
+            Font font2 = new Font("Times New roman", float.Parse("10,6"), FontStyle.Bold);
+            kvadratBold(30, x + leftMargin+64f + 1f - float.Parse("0,6"), y + 12f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+
+            e.Graphics.DrawString("Дата рождения:", font1, Brushes.Black, x + leftMargin, y + 19f + topMargin, new StringFormat());
+            // dateBold adds leftMargin and topMargin itself, so only the offset from x and y is
+            // passed here.
+            dateBold(true, x+21f, y+19f,leftMargin,topMargin, font1, e);
+            e.Graphics.DrawString(".", font1, Brushes.Black, x + leftMargin + 90f, y + 19f + topMargin, new StringFormat());
+            // Each row of the longer layout is 6 mm below the one before (19, 25, 31). The shorter
+            // layout puts the document line at 28 instead.
+            if (c)
+            {
+                e.Graphics.DrawString("Место рождения", font1, Brushes.Black, x + leftMargin + 95f, y + 19f + topMargin, new StringFormat());
+                kvadratBold(16, x + leftMargin+126f + 1f - 3f + float.Parse("0,5"), y + 18f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+                e.Graphics.DrawString("Документ, удостоверяющий личность: вид", font1, Brushes.Black, x + leftMargin, y + 25f + topMargin, new StringFormat());
+                kvadratBold(7, x + leftMargin+60f + 1f, y + 24f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+                e.Graphics.DrawString("выдан:", font1, Brushes.Black, x + leftMargin + 96f, y + 25f + topMargin, new StringFormat());
+                dateBold(true, x + 106f - float.Parse("0,5"), y + 25f, leftMargin, topMargin, font1, e);
+                seriaNumberBold(false, x, y + 31f, leftMargin, topMargin, font1, e);
+                
+            }
+            else
+            {
+                e.Graphics.DrawString("Документ, удостоверяющий личность: вид", font1, Brushes.Black, x + leftMargin, y + 28f + topMargin, new StringFormat());
+                kvadratBold(11, x + leftMargin+55f, y + 26f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+                
+                // seriaNumber is given x + 111 so the series/number fields sit to the right of the
+                // 11 document-type boxes on the same line, not on a separate row.
+                seriaNumber(false, x + 111f, y + 28f, leftMargin, topMargin, font1, e);
+                
+            }
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+           
+
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+
+        
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+         
+        }
+
+        private void textBoxFIO_TextChanged(object sender, EventArgs e)
+        {
+            check();
+        }
+
+        private void textBoxNameOrgan1_TextChanged(object sender, EventArgs e)
+        {
+            check();
+        }
+
+        private void textBoxNameOrg1_TextChanged(object sender, EventArgs e)
+        {
+            check();
+        }
+        void check()
+        {
+        }
+
+        private void textBoxFamily_TextChanged(object sender, EventArgs e)
+        {
+            check();
+        }
+
+        private void textBoxAdres_TextChanged(object sender, EventArgs e)
+        {
+           
+
+            check();
+        }
+
+       
+
+        private void comboBox37_SelectedIndexChanged(object sender, EventArgs e)
+        {
+           
+
+        }
+
+        private void textBox49_TextChanged(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void textBox38_TextChanged(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void comboBox32_SelectedIndexChanged(object sender, EventArgs e)
+        {
+           
+        }
+
+        private void comboBoxGeborenYar_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        
+        }
+
+        private void textBoxFamilyOrg_TextChanged(object sender, EventArgs e)
+        {
+            check();
+        }
+
+     
+
+
+        /// <summary>
+        /// Draws a dashed tear-off line at 195 mm, with the label in a gap near the middle. Each
+        /// dash is 3.5 mm long with a 2 mm gap, repeating every 5.5 mm. For example, the left run
+        /// goes from 2–5.5 up to 84.5–88, which ends before the label at 92.
+        /// </summary>
+        public static void lineOtrP(float leftMargin, float topMargin,Font font1, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            for (Int32 i = 0; i < 16; i++)
+            {
+                e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,8")), 2f + float.Parse("5,5") * i+leftMargin, 195+topMargin,float.Parse("5,5")+float.Parse("5,5")*i+leftMargin,195+topMargin);
+            }
+            e.Graphics.DrawString("Линия отрыва",font1,Brushes.Black,92f+leftMargin,193f+topMargin,new StringFormat());
+            for (Int32 i = 0; i < 16; i++)
+            {
+                // The right run starts at 115 so it clears the label. Its last dash, at i = 15,
+                // covers 197.5–201.
+                e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,8")), 115f + float.Parse("5,5") * i+leftMargin, 195+topMargin, float.Parse("118,5") + float.Parse("5,5") * i+leftMargin, 195+topMargin);
+            }
+        }
+        /// <summary>
+        /// Draws the page frame, the corner marks, the instruction text and the sample-character
+        /// rows.
+        /// </summary>
+        public static void shapkaP(float leftMargin, float topMargin,Font font1,Font font2, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            // PrintableArea is given in hundredths of an inch. Multiplying by 0.254 converts it to
+            // millimetres, the page unit used for drawing.
+            e.Graphics.DrawRectangle(Pens.Black, leftMargin, topMargin, e.PageSettings.PrintableArea.Width * float.Parse("0,254"), e.PageSettings.PrintableArea.Height * float.Parse("0,254"));
+
+            // Each mark is a white 8 mm square with a black 4 mm square centred 2 mm inside it.
+            kvadratFillP(Brushes.White, 6f + leftMargin, 6f + topMargin, 8f, 8f, e);
+            kvadratFillP(Brushes.Black, 8f + leftMargin, 8f + topMargin, 4f, 4f, e);
+            kvadratFillP(Brushes.White, 6f + leftMargin, 280f + topMargin, 8f, 8f, e);
+            kvadratFillP(Brushes.Black, 8f + leftMargin, 282f + topMargin, 4f, 4f, e);
+
+            kvadratFillP(Brushes.White, 187f + leftMargin, 6f + topMargin, 8f, 8f, e);
+            kvadratFillP(Brushes.Black, 189f + leftMargin, 8f + topMargin, 4f, 4f, e);
+            kvadratFillP(Brushes.White, 187f + leftMargin, 280f + topMargin, 8f, 8f, e);
+            kvadratFillP(Brushes.Black, 189f + leftMargin, 282f + topMargin, 4f, 4f, e);
+
+            kvadratFillP(Brushes.White, 152f + leftMargin, 280f + topMargin, 8f, 8f, e);
+            kvadratFillP(Brushes.Black, 154f + leftMargin, 282f + topMargin, 4f, 4f, e);
+            e.Graphics.DrawString("Пожалуйста, заполняйте форму на русском языке, ручкой с", font1, Brushes.Black, 6f + leftMargin, 16f + topMargin, new StringFormat());
+            // The sentence is built from separate runs so some words can be bold. Each run starts
+            // at the sum of the measured widths of the runs before it, so changing any text or
+            // font means changing every later X offset.
+            e.Graphics.DrawString("черными", font2, Brushes.Black, 6f + leftMargin + e.Graphics.MeasureString("Пожалуйста, заполняйте форму на русском языке, ручкой с", font1).Width, 16f + topMargin, new StringFormat());
+            e.Graphics.DrawString("или", font1, Brushes.Black, 6f + leftMargin + e.Graphics.MeasureString("Пожалуйста, заполняйте форму на русском языке, ручкой с", font1).Width + e.Graphics.MeasureString("черными", font2).Width, 16f + topMargin, new StringFormat());
+            e.Graphics.DrawString("темно-синими", font2, Brushes.Black, 6f + leftMargin + e.Graphics.MeasureString("Пожалуйста, заполняйте форму на русском языке, ручкой с", font1).Width + e.Graphics.MeasureString("черными", font2).Width + e.Graphics.MeasureString("или", font1).Width, 16f + topMargin, new StringFormat());
+            e.Graphics.DrawString("чернилами, разборчиво,", font1, Brushes.Black, 6f + leftMargin + e.Graphics.MeasureString("Пожалуйста, заполняйте форму на русском языке, ручкой с", font1).Width + e.Graphics.MeasureString("черными", font2).Width + e.Graphics.MeasureString("или", font1).Width + e.Graphics.MeasureString("темно-синими", font2).Width, 16f + topMargin, new StringFormat());
+            e.Graphics.DrawString("главными печатными буквами", font2, Brushes.Black, 6f + leftMargin, 19f + topMargin, new StringFormat());
+            // The measured string has a trailing space so the regular text starts after a gap.
+            e.Graphics.DrawString("и цифрами по следующим образцам:", font1, Brushes.Black, 6f + leftMargin + e.Graphics.MeasureString("главными печатными буквами ", font2).Width, 19f + topMargin, new StringFormat());
+
+            // The box counts match the sample strings drawn below: 33 Russian letters, 3 Roman
+            // numerals, 26 Latin letters and 10 digits.
+            kvadratP(33, 6f + leftMargin, 23f + topMargin, 4f, 5f, e);
+
+            kvadratP(3, 176f + leftMargin, 23f + topMargin, 4f, 5f, e);
+
+            // The Y value is 0.5 mm above the box row so the glyph sits inside its box.
+            writeAlfavitP(6f, float.Parse("22,5"), russian, leftMargin, topMargin, e);
+            writeAlfavitP(176f, float.Parse("22,5"), ivx, leftMargin, topMargin, e);
+
+            kvadratP(26, 6f + leftMargin, 30f + topMargin, 4f, 5f, e);
+            kvadratP(10, 141f + leftMargin, 30f + topMargin, 4f, 5f, e);
+
+            writeAlfavitP(6f, float.Parse("29,5"), english, leftMargin, topMargin, e);
+            writeAlfavitP(141f, float.Parse("29,5"), digit, leftMargin, topMargin, e);
+
+            lineOtrP(leftMargin, topMargin,font1,e);
+        }
+        /// <summary>
+        /// Writes one sample character per 5 mm cell, starting at x. It sets the page unit to
+        /// millimetres itself, so it does not depend on what the caller set.
+        /// </summary>
+        public static void writeAlfavitP(float x, float y, string[] str, float leftMargin, float topMargin, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+            Font font2 = new Font("Comic Sans MS", 11f, FontStyle.Regular);
+            Font font3 = new Font("Comic Sans MS", 10f, FontStyle.Regular);
+            Font font4 = new Font("TAHOMA", 11f, FontStyle.Regular);
+            Font font5 = new Font("Century Gothic", 12f, FontStyle.Regular);
+            for (Int32 i = 0; i < str.Length; i++)
+            {
+                // Wide or narrow glyphs get a different font, size or small offset so they look
+                // centred in the same 5 mm cell. These values only hold for the listed fonts.
+                if (str[i].Equals("Q") || str[i].Equals("W") || str[i].Equals("Щ"))
+                {
+                    e.Graphics.DrawString(str[i], font2, Brushes.Black, x + leftMargin + i * 5 - float.Parse("0,4"), y + topMargin, new StringFormat());
+                }
+                else if (str[i].Equals("Ю"))
+                {
+                    e.Graphics.DrawString(str[i], font3, Brushes.Black, x + leftMargin + i * 5 - float.Parse("0,5"), y + topMargin, new StringFormat());
+                }
+                else if (str[i].Equals("Ы") || str[i].Equals("Ф"))
+                {
+                    e.Graphics.DrawString(str[i], font4, Brushes.Black, x + leftMargin + i * 5, y + topMargin + float.Parse("0,4"), new StringFormat());
+                }
+                else if (str[i].Equals("I"))
+                {
+                    e.Graphics.DrawString(str[i], font5, Brushes.Black, x + leftMargin + i * 5 + float.Parse("0,72"), y + topMargin, new StringFormat());
+                }
+                else
+                {
+                    e.Graphics.DrawString(str[i], font2, Brushes.Black, x + leftMargin + i * 5, y + topMargin, new StringFormat());
+                }
+
+            }
+
+        }
+        /// <summary>
+        /// Prints the PD-4 payment slip: a notice half on top and a receipt half 63 mm lower.
+        /// </summary>
+        public static void documentPD_PrintPage(Object sender, PrintPageEventArgs e)
+        {
+            documentN.DocumentName = "Страница 1";
+            Font stb = new Font("Comic Sans MS", float.Parse("7,5"), FontStyle.Regular);
+
+            float leftMargin;
+
+            float topMargin;
+            // The preview flag applies the printer's hard margins, converted to mm, to one page
+            // only. It is cleared right away, so the next page renders with zero margins unless
+            // the flag is set again.
+            if (preview)
+            {
+                leftMargin = e.PageSettings.PrintableArea.X * float.Parse("0,254");
+                topMargin = e.PageSettings.PrintableArea.Y * float.Parse("0,254");
+                preview = false;
+            }
+            else
+            {
+                leftMargin = 0f;
+                topMargin = 0f;
+            }
+
+
+            Font stb1 = new Font("Microsoft Sans Serif", float.Parse("7,65"), FontStyle.Regular);
+            Font stb2 = new Font("Microsoft Sans Serif", float.Parse("4,5"), FontStyle.Regular);
+
+            // All coordinates from here on are in millimetres. Font sizes are still in points.
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+
+            Font stb3 = new Font("Microsoft Sans Serif", float.Parse("26"), FontStyle.Bold);
+            Font stb4 = new Font("Microsoft Sans Serif", 8f, FontStyle.Bold);
+            Font stb5 = new Font("Microsoft Sans Serif", 6f, FontStyle.Regular);
+            Font stb6 = new Font("Microsoft Sans Serif", float.Parse("6,5"), FontStyle.Regular);
+            Font stb7 = new Font("Microsoft Sans Serif", float.Parse("7,5"), FontStyle.Regular);
+            Font stb9 = new Font("Microsoft Sans Serif", float.Parse("7,5"), FontStyle.Italic);
+            Font stb8 = new Font("Microsoft Sans Serif", float.Parse("7,5"), FontStyle.Bold);
+            Font stb10 = new Font("Comic Sans MS", float.Parse("8,7"), FontStyle.Regular);
+            
+            StringFormat stf = new StringFormat(StringFormatFlags.LineLimit);
+            stf.Alignment = StringAlignment.Center;
+
+            Int32 mm = 10;
+            
+           
+
+            // This rectangle is not drawn by the shown code.
+            RectangleF s = new RectangleF(10 + leftMargin, 10 + topMargin, 115, 135);
+
+            // The outer frame is 173 × 140 mm starting at (10, 10) mm. The vertical line at 58 mm
+            // separates the label column, and the horizontal line at 73 mm splits the notice from
+            // the receipt.
+            e.Graphics.DrawRectangle(new Pen(Brushes.Gray, float.Parse("0,07")), 10 + leftMargin, 10 + topMargin, 173, 140);
+            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,2")), mm + 48 + leftMargin, mm + topMargin, mm + 48 + leftMargin, mm + 140 + topMargin);
+            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,2")), mm + leftMargin, mm + 63 + topMargin, mm + 173 + leftMargin, mm + 63 + topMargin);
+
+            // The image is loaded from the working directory each time a page is printed.
+            // Image.FromFile throws if the file is not there.
+            Image ft = Image.FromFile("sbr3.gif");
+
+            e.Graphics.DrawImage(ft, mm + 51 + leftMargin, mm + 2 + topMargin);
+            e.Graphics.DrawString("Форма № ПД-4", stb9, Brushes.Black, mm + 51 + 108 + leftMargin, mm + 3 + topMargin, stf);
+            e.Graphics.DrawString("Извещение", stb4, Brushes.Black, mm + 24 + leftMargin, mm + 7 + topMargin, stf);
+            e.Graphics.DrawString("Кассир", stb4, Brushes.Black, mm + 24 + leftMargin, mm + 52 + topMargin, stf);
+
+            // topMargin is moved down 63 mm for the receipt labels and restored afterwards, so the
+            // pd call for the notice half gets the original margin.
+            topMargin = topMargin + 63f;
+            e.Graphics.DrawString("Квитанция", stb4, Brushes.Black, mm + 24 + leftMargin, mm + 58 + topMargin, stf);
+            e.Graphics.DrawString("Кассир", stb4, Brushes.Black, mm + 24 + leftMargin, mm + 67 + topMargin, stf);
+            topMargin = topMargin - 63f;
+            pd(e, mm, leftMargin, topMargin,0);
+
+            // The last argument picks which half is drawn, 0 for the notice and 1 for the receipt.
+            // The receipt is drawn 63 mm lower.
+            pd(e, mm, leftMargin, topMargin+63f,1);
+        }
+
+    }
+
+}
