@@ -1,3 +1,9 @@
 namespace FillForm
 {
+    partial class NewForm
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
 }

@@ -607,6 +607,220 @@ namespace FillForm
         public static int saveIdChel = 0;
 
         /// <summary>
+        /// The ids chosen in the pickers of the card, and whether each field already holds a value
+        /// (the pickers then open at the stored id) or was chosen in this card (click flags).
+        /// </summary>
+        public static int razradresId, razrorgId, fmsrazrID, plataId, prebId, zakazId, prinId, adresId, organFNSId;
+        public static bool razradres, razr, fmsrazr, plata, preb, prin, zakaz, adres;
+        public static bool clickAdr, clickRazr, clickFMSR, clickPlata, clickPR, clickP, clickZ, clickA;
+        /// <summary>
+        /// saved: the card has saved its person; preview: the next page rendered is a preview.
+        /// </summary>
+        public static bool saved, preview;
+        /// <summary>
+        /// The two lines that strsplit gives.
+        /// </summary>
+        public static string field1String = "", field2String = "";
+        public static System.Drawing.Printing.PrintDocument document, document11;
+        public static System.Drawing.Printing.PrintDocument documentN = new System.Drawing.Printing.PrintDocument();
+        public static System.Drawing.Printing.PrintDocument documentRazr = new System.Drawing.Printing.PrintDocument();
+        private System.Windows.Forms.Button button62;
+        /// <summary>
+        /// The arrival sheet (ListForm): its 27 values and the CHEL columns they are kept in.
+        /// </summary>
+        public string[] listBuf = new string[27];
+        public string[] listBufName = new string[] { "NAC", "V1", "V2", "OR1", "RM", "RR", "FD1", "FD2", "FD3",
+            "KRAY", "RAY", "GOR", "SEL", "UL", "DOM", "KORP", "KV", "UL1", "DOM1", "KORP1", "KV1", "SFAM",
+            "DRUGP", "DS", "PS", "SD", "SP" };
+
+        /// <summary>
+        /// Opens the card of a new person, or of the main list's current row when MainForm.redact
+        /// (edit) or MainForm.copy (a copy saved as a new person) is set.
+        /// </summary>
+        public NewForm()
+        {
+            InitializeComponent();
+            ComboBox[] c = new ComboBox[] { comboBoxGeborenDigit, comboBoxPasportInputDigit, comboBoxPASPORTEXITDIGIT, comboBoxZayavaDigit, comboBoxRazrDigitS, comboBoxRazrDigitP, comboBoxDKDIGIT };
+            ComboBox[] m = new ComboBox[] { comboBoxGeborenMon, comboBoxPasportInputMon, comboBoxPASPORTEXITMON, comboBoxZayavaMon, comboBoxRazrMonS, comboBoxRazrMonP, comboBoxDKMON };
+            ComboBox[] y = new ComboBox[] { comboBoxGeborenYar, comboBoxPasportInputYar, comboBoxPASPORTEXITYAR, comboBoxZayavaYar, comboBoxRazrYarS, comboBoxRazrYarP, comboBoxDKYAR };
+            object[] obj = new object[32];
+            obj[0] = "";
+            for (int j = 1; j < 32; j++)
+                obj[j] = j.ToString("00");
+            foreach (ComboBox combo in c)
+                combo.Items.AddRange(obj);
+            obj = new object[13];
+            obj[0] = "";
+            for (int j = 1; j < 13; j++)
+                obj[j] = j.ToString("00");
+            foreach (ComboBox combo in m)
+                combo.Items.AddRange(obj);
+            obj = new object[124];
+            obj[0] = "";
+            for (int j = 1; j < 124; j++)
+                obj[j] = (1906 + j).ToString();
+            foreach (ComboBox combo in y)
+                combo.Items.AddRange(obj);
+            comboBoxSEX.Items.AddRange(new object[] { "мужской", "женский" });
+            for (int i = 0; i < 27; i++)
+                listBuf[i] = "";
+            saved = false;
+            razradresId = razrorgId = fmsrazrID = plataId = prebId = zakazId = prinId = adresId = organFNSId = 0;
+            clickAdr = clickRazr = clickFMSR = clickPlata = clickPR = clickP = clickZ = clickA = false;
+            if (MainForm.redact || MainForm.copy)
+                load(MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value));
+            razradres = razradresId != 0;
+            razr = razrorgId != 0;
+            fmsrazr = fmsrazrID != 0;
+            plata = plataId != 0;
+            preb = prebId != 0;
+            prin = prinId != 0;
+            zakaz = zakazId != 0;
+            adres = adresId != 0;
+            if (MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD) != null)
+                textBoxPD.Text = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD)["PD"].ToString();
+            comboBoxUved.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Every control of the card, at any depth.
+        /// </summary>
+        static System.Collections.Generic.List<Control> allControls(Control parent)
+        {
+            System.Collections.Generic.List<Control> list = new System.Collections.Generic.List<Control>();
+            foreach (Control c in parent.Controls)
+            {
+                list.Add(c);
+                list.AddRange(allControls(c));
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The CHEL column of a text box or combo box: its name less the prefix, upper-cased. The
+        /// picker text boxes show a looked-up text and have none; the place of birth is kept in
+        /// GEBORENSITY.
+        /// </summary>
+        string column(Control c)
+        {
+            if (c == textBoxGeborenCity)
+                return "GEBORENSITY";
+            if (c == textBoxRazrAdres || c == textBoxRazrOrg || c == textBoxFMS || c == textBoxPlata || c == textBoxRega || c == textBoxPD)
+                return null;
+            string name = c.Name.Replace("textBox", "").Replace("comboBox", "").ToUpper();
+            if ((c is TextBox || c is ComboBox) && MainForm.dataSet1.Tables["CHEL"].Columns.Contains(name))
+                return name;
+            return null;
+        }
+
+        static int idOf(System.Data.DataRow row, string col)
+        {
+            return row[col] is int ? (int)row[col] : 0;
+        }
+
+        /// <summary>
+        /// Shows the stored person in the controls, listBuf and the picker fields.
+        /// </summary>
+        void load(System.Data.DataRow row)
+        {
+            foreach (Control c in allControls(this))
+            {
+                string col = column(c);
+                if (col == null)
+                    continue;
+                if (c is TextBox)
+                    c.Text = row[col].ToString();
+                else
+                    (c as ComboBox).SelectedItem = row[col].ToString();
+            }
+            if (row["SEX_MALE"].Equals(true))
+                comboBoxSEX.SelectedIndex = 0;
+            else if (row["SEX_FAM"].Equals(true))
+                comboBoxSEX.SelectedIndex = 1;
+            radioButtonVis.Checked = row["Vis"].Equals(true);
+            radioButtonBVis.Checked = row["BVis"].Equals(true);
+            for (int i = 0; i < 27; i++)
+                listBuf[i] = row[listBufName[i]].ToString();
+            razradresId = idOf(row, "RAZRADRES_ID");
+            razrorgId = idOf(row, "RAZRORG_ID");
+            fmsrazrID = idOf(row, "FMSRAZR_ID");
+            plataId = idOf(row, "PLATA_ID");
+            prebId = idOf(row, "PREB_ID");
+            zakazId = idOf(row, "ZAKAZ_ID");
+            prinId = idOf(row, "PRIN_ID");
+            adresId = idOf(row, "ADRES_ID");
+            organFNSId = idOf(row, "ORGANFNS_ID");
+            textBoxRazrAdres.Text = lookup("ADRES", razradresId, "ADRES");
+            textBoxRazrOrg.Text = lookup("ORG", razrorgId, "ZAKAZ");
+            textBoxFMS.Text = lookup("ORGAN", fmsrazrID, "ORGAN");
+            textBoxPlata.Text = lookup("PLATA", plataId, "PLATA");
+            textBoxRega.Text = lookup("PRIN", prebId, "PRIN");
+        }
+
+        static string lookup(string table, int id, string col)
+        {
+            System.Data.DataRow row = MainForm.dataSet1.Tables[table].Rows.Find(id);
+            return row == null ? "" : row[col].ToString();
+        }
+
+        /// <summary>
+        /// Keeps the card in CHEL and in its XML file. An edit overwrites the edited row; a new
+        /// card or a copy adds a row with ID idCHEL on its first save and overwrites it later.
+        /// </summary>
+        public void save()
+        {
+            System.Data.DataTable table = MainForm.dataSet1.Tables["CHEL"];
+            System.Data.DataRow row = table.NewRow();
+            foreach (Control c in allControls(this))
+            {
+                string col = column(c);
+                if (col == null)
+                    continue;
+                if (c is TextBox)
+                    row[col] = c.Text;
+                else if ((c as ComboBox).SelectedItem != null)
+                    row[col] = (c as ComboBox).SelectedItem.ToString();
+            }
+            row["SEX_MALE"] = comboBoxSEX.SelectedIndex == 0;
+            row["SEX_FAM"] = comboBoxSEX.SelectedIndex == 1;
+            row["Vis"] = radioButtonVis.Checked;
+            row["BVis"] = radioButtonBVis.Checked;
+            for (int i = 0; i < 27; i++)
+                row[listBufName[i]] = listBuf[i];
+            row["FIO"] = textBoxFamily.Text + " " + textBoxName.Text + " " + textBoxOtch.Text;
+            row["RAZRADRES_ID"] = razradresId;
+            row["RAZRORG_ID"] = razrorgId;
+            row["FMSRAZR_ID"] = fmsrazrID;
+            row["PLATA_ID"] = plataId;
+            row["PREB_ID"] = prebId;
+            row["ZAKAZ_ID"] = zakazId;
+            row["PRIN_ID"] = prinId;
+            row["ADRES_ID"] = adresId;
+            row["ORGANFNS_ID"] = organFNSId;
+            if (MainForm.redact)
+            {
+                saveIdChel = (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value;
+                MainForm.theInstance.deleteMethod(true, "CHEL", MainForm.theInstance.contentsChel);
+                row["ID"] = saveIdChel;
+                table.Rows.Find(saveIdChel).ItemArray = row.ItemArray;
+            }
+            else if (saved)
+            {
+                row["ID"] = MainForm.idCHEL - 1;
+                table.Rows.Find(MainForm.idCHEL - 1).ItemArray = row.ItemArray;
+            }
+            else
+            {
+                row["ID"] = MainForm.idCHEL;
+                table.Rows.Add(row);
+                MainForm.idCHEL++;
+            }
+            chelIDD = (int)row["ID"];
+            WriteXML.write(table, row, MainForm.chel);
+            MainForm.theInstance.contentsChel = System.IO.Directory.GetFileSystemEntries(MainForm.chel);
+        }
+
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
