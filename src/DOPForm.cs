@@ -1,14 +1,654 @@
-// TEMPORARY skeleton: replaced by the real dialog.
+using System;
+using System.Data;
+using System.Drawing.Printing;
+using System.IO;
 using System.Windows.Forms;
 namespace FillForm
 {
+    /// <summary>
+    /// The representative of the power of attorney (table DOVER): picks a stored representative or
+    /// enters a new one, saves it, makes it MainForm.currentDover, and previews or prints the power
+    /// of attorney (NewForm.documentRazrDover_PrintPage).
+    /// </summary>
     public class DOPForm : Form
     {
-        public int id;
-        public bool razr;
-        public static ListBox listBoxDoverId = new ListBox();
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.GroupBox groupBoxDover;
+        private System.Windows.Forms.GroupBox groupBox33;
+        private System.Windows.Forms.TextBox textBoxFAMILYORG;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox textBoxNAMEORG;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox textBoxOTCHORG;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.TextBox textBoxPASPORTVIDORG;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox textBoxPASPORTSERIALORG;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox textBoxPASPORTNUMBERORG;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.ComboBox comboBoxPASPORTINPUTDIGITORG;
+        private System.Windows.Forms.ComboBox comboBoxPASPORTINPUTMONORG;
+        private System.Windows.Forms.ComboBox comboBoxPASPORTINPUTYARORG;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.TextBox textBoxVYDAN1;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.TextBox textBoxADRES;
+        private System.Windows.Forms.Label label9;
+
+        /// <summary>
+        /// The list of representatives and the parallel list of their row IDs: item 0 is the "new
+        /// representative" entry paired with "null", item i names the row whose ID is item i of
+        /// listBoxDoverId. MainForm.deleteMethod reads the ID list's selected item.
+        /// </summary>
         public static ListBox listBoxDover = new ListBox();
-        public DOPForm() { }
-        public DOPForm(int id_) { id = id_; }
+        public static ListBox listBoxDoverId = new ListBox();
+
+        /// <summary>
+        /// The fields whose names, without the "textBox"/"comboBox" prefix, are DOVER columns.
+        /// </summary>
+        private Control[] fields;
+        /// <summary>
+        /// Set while the code itself changes the list, so that the fields are not refilled.
+        /// </summary>
+        private bool updatingList;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.button1 = new System.Windows.Forms.Button();
+            this.button2 = new System.Windows.Forms.Button();
+            this.button3 = new System.Windows.Forms.Button();
+            this.button4 = new System.Windows.Forms.Button();
+            this.groupBoxDover = new System.Windows.Forms.GroupBox();
+            this.groupBox33 = new System.Windows.Forms.GroupBox();
+            this.textBoxFAMILYORG = new System.Windows.Forms.TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.textBoxNAMEORG = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.textBoxOTCHORG = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.textBoxPASPORTVIDORG = new System.Windows.Forms.TextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.textBoxPASPORTSERIALORG = new System.Windows.Forms.TextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.textBoxPASPORTNUMBERORG = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.comboBoxPASPORTINPUTDIGITORG = new System.Windows.Forms.ComboBox();
+            this.comboBoxPASPORTINPUTMONORG = new System.Windows.Forms.ComboBox();
+            this.comboBoxPASPORTINPUTYARORG = new System.Windows.Forms.ComboBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.textBoxVYDAN1 = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.textBoxADRES = new System.Windows.Forms.TextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.groupBox33.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // button1
+            // 
+            this.button1.Enabled = false;
+            this.button1.Location = new System.Drawing.Point(346, 5);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(75, 23);
+            this.button1.TabIndex = 20;
+            this.button1.Text = "Выбрать";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // button3
+            // 
+            this.button3.Enabled = false;
+            this.button3.Location = new System.Drawing.Point(427, 5);
+            this.button3.Name = "button3";
+            this.button3.Size = new System.Drawing.Size(75, 23);
+            this.button3.TabIndex = 21;
+            this.button3.Text = "Просмотр";
+            this.button3.UseVisualStyleBackColor = true;
+            this.button3.Click += new System.EventHandler(this.button3_Click);
+            // 
+            // button4
+            // 
+            this.button4.Enabled = false;
+            this.button4.Location = new System.Drawing.Point(508, 5);
+            this.button4.Name = "button4";
+            this.button4.Size = new System.Drawing.Size(75, 23);
+            this.button4.TabIndex = 22;
+            this.button4.Text = "Печать";
+            this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += new System.EventHandler(this.button4_Click);
+            // 
+            // button2
+            // 
+            this.button2.Location = new System.Drawing.Point(589, 5);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(75, 23);
+            this.button2.TabIndex = 23;
+            this.button2.Text = "Закрыть";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
+            // groupBox33
+            // 
+            this.groupBox33.Controls.Add(this.textBoxFAMILYORG);
+            this.groupBox33.Controls.Add(this.label1);
+            this.groupBox33.Controls.Add(this.textBoxNAMEORG);
+            this.groupBox33.Controls.Add(this.label2);
+            this.groupBox33.Controls.Add(this.textBoxOTCHORG);
+            this.groupBox33.Controls.Add(this.label3);
+            this.groupBox33.Controls.Add(this.textBoxPASPORTVIDORG);
+            this.groupBox33.Controls.Add(this.label4);
+            this.groupBox33.Controls.Add(this.textBoxPASPORTSERIALORG);
+            this.groupBox33.Controls.Add(this.label5);
+            this.groupBox33.Controls.Add(this.textBoxPASPORTNUMBERORG);
+            this.groupBox33.Controls.Add(this.label6);
+            this.groupBox33.Controls.Add(this.comboBoxPASPORTINPUTDIGITORG);
+            this.groupBox33.Controls.Add(this.comboBoxPASPORTINPUTMONORG);
+            this.groupBox33.Controls.Add(this.comboBoxPASPORTINPUTYARORG);
+            this.groupBox33.Controls.Add(this.label7);
+            this.groupBox33.Controls.Add(this.textBoxVYDAN1);
+            this.groupBox33.Controls.Add(this.label8);
+            this.groupBox33.Controls.Add(this.textBoxADRES);
+            this.groupBox33.Controls.Add(this.label9);
+            this.groupBox33.Location = new System.Drawing.Point(12, 34);
+            this.groupBox33.Name = "groupBox33";
+            this.groupBox33.Size = new System.Drawing.Size(652, 152);
+            this.groupBox33.TabIndex = 1;
+            this.groupBox33.TabStop = false;
+            this.groupBox33.Text = "Представитель (доверенное лицо)";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(8, 22);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(56, 13);
+            this.label1.TabIndex = 100;
+            this.label1.Text = "Фамилия";
+            // 
+            // textBoxFAMILYORG
+            // 
+            this.textBoxFAMILYORG.BackColor = System.Drawing.Color.FromArgb(255, 255, 210);
+            this.textBoxFAMILYORG.Location = new System.Drawing.Point(70, 19);
+            this.textBoxFAMILYORG.MaxLength = 19;
+            this.textBoxFAMILYORG.Name = "textBoxFAMILYORG";
+            this.textBoxFAMILYORG.Size = new System.Drawing.Size(140, 20);
+            this.textBoxFAMILYORG.TabIndex = 1;
+            this.textBoxFAMILYORG.TextChanged += new System.EventHandler(this.textBoxFAMILYORG_TextChanged);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(218, 22);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(29, 13);
+            this.label2.TabIndex = 101;
+            this.label2.Text = "Имя";
+            // 
+            // textBoxNAMEORG
+            // 
+            this.textBoxNAMEORG.Location = new System.Drawing.Point(253, 19);
+            this.textBoxNAMEORG.MaxLength = 15;
+            this.textBoxNAMEORG.Name = "textBoxNAMEORG";
+            this.textBoxNAMEORG.Size = new System.Drawing.Size(140, 20);
+            this.textBoxNAMEORG.TabIndex = 2;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(401, 22);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(54, 13);
+            this.label3.TabIndex = 102;
+            this.label3.Text = "Отчество";
+            // 
+            // textBoxOTCHORG
+            // 
+            this.textBoxOTCHORG.Location = new System.Drawing.Point(461, 19);
+            this.textBoxOTCHORG.MaxLength = 19;
+            this.textBoxOTCHORG.Name = "textBoxOTCHORG";
+            this.textBoxOTCHORG.Size = new System.Drawing.Size(185, 20);
+            this.textBoxOTCHORG.TabIndex = 3;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(8, 50);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(87, 13);
+            this.label4.TabIndex = 103;
+            this.label4.Text = "Вид документа";
+            // 
+            // textBoxPASPORTVIDORG
+            // 
+            this.textBoxPASPORTVIDORG.Location = new System.Drawing.Point(101, 47);
+            this.textBoxPASPORTVIDORG.MaxLength = 11;
+            this.textBoxPASPORTVIDORG.Name = "textBoxPASPORTVIDORG";
+            this.textBoxPASPORTVIDORG.Size = new System.Drawing.Size(109, 20);
+            this.textBoxPASPORTVIDORG.TabIndex = 4;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(218, 50);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(38, 13);
+            this.label5.TabIndex = 104;
+            this.label5.Text = "Серия";
+            // 
+            // textBoxPASPORTSERIALORG
+            // 
+            this.textBoxPASPORTSERIALORG.Location = new System.Drawing.Point(262, 47);
+            this.textBoxPASPORTSERIALORG.MaxLength = 4;
+            this.textBoxPASPORTSERIALORG.Name = "textBoxPASPORTSERIALORG";
+            this.textBoxPASPORTSERIALORG.Size = new System.Drawing.Size(50, 20);
+            this.textBoxPASPORTSERIALORG.TabIndex = 5;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(320, 50);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(41, 13);
+            this.label6.TabIndex = 105;
+            this.label6.Text = "Номер";
+            // 
+            // textBoxPASPORTNUMBERORG
+            // 
+            this.textBoxPASPORTNUMBERORG.Location = new System.Drawing.Point(367, 47);
+            this.textBoxPASPORTNUMBERORG.MaxLength = 9;
+            this.textBoxPASPORTNUMBERORG.Name = "textBoxPASPORTNUMBERORG";
+            this.textBoxPASPORTNUMBERORG.Size = new System.Drawing.Size(88, 20);
+            this.textBoxPASPORTNUMBERORG.TabIndex = 6;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new System.Drawing.Point(463, 50);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(73, 13);
+            this.label7.TabIndex = 106;
+            this.label7.Text = "Дата выдачи";
+            // 
+            // comboBoxPASPORTINPUTDIGITORG
+            // 
+            this.comboBoxPASPORTINPUTDIGITORG.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPASPORTINPUTDIGITORG.FormattingEnabled = true;
+            this.comboBoxPASPORTINPUTDIGITORG.Location = new System.Drawing.Point(461, 66);
+            this.comboBoxPASPORTINPUTDIGITORG.MaxDropDownItems = 12;
+            this.comboBoxPASPORTINPUTDIGITORG.Name = "comboBoxPASPORTINPUTDIGITORG";
+            this.comboBoxPASPORTINPUTDIGITORG.Size = new System.Drawing.Size(45, 21);
+            this.comboBoxPASPORTINPUTDIGITORG.TabIndex = 7;
+            // 
+            // comboBoxPASPORTINPUTMONORG
+            // 
+            this.comboBoxPASPORTINPUTMONORG.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPASPORTINPUTMONORG.FormattingEnabled = true;
+            this.comboBoxPASPORTINPUTMONORG.Location = new System.Drawing.Point(512, 66);
+            this.comboBoxPASPORTINPUTMONORG.MaxDropDownItems = 12;
+            this.comboBoxPASPORTINPUTMONORG.Name = "comboBoxPASPORTINPUTMONORG";
+            this.comboBoxPASPORTINPUTMONORG.Size = new System.Drawing.Size(45, 21);
+            this.comboBoxPASPORTINPUTMONORG.TabIndex = 8;
+            // 
+            // comboBoxPASPORTINPUTYARORG
+            // 
+            this.comboBoxPASPORTINPUTYARORG.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPASPORTINPUTYARORG.FormattingEnabled = true;
+            this.comboBoxPASPORTINPUTYARORG.Location = new System.Drawing.Point(563, 66);
+            this.comboBoxPASPORTINPUTYARORG.MaxDropDownItems = 12;
+            this.comboBoxPASPORTINPUTYARORG.Name = "comboBoxPASPORTINPUTYARORG";
+            this.comboBoxPASPORTINPUTYARORG.Size = new System.Drawing.Size(83, 21);
+            this.comboBoxPASPORTINPUTYARORG.TabIndex = 9;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(8, 97);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(59, 13);
+            this.label8.TabIndex = 107;
+            this.label8.Text = "Кем выдан";
+            // 
+            // textBoxVYDAN1
+            // 
+            this.textBoxVYDAN1.Location = new System.Drawing.Point(123, 94);
+            this.textBoxVYDAN1.MaxLength = 100;
+            this.textBoxVYDAN1.Name = "textBoxVYDAN1";
+            this.textBoxVYDAN1.Size = new System.Drawing.Size(523, 20);
+            this.textBoxVYDAN1.TabIndex = 10;
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(8, 123);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(109, 13);
+            this.label9.TabIndex = 108;
+            this.label9.Text = "Адрес регистрации";
+            // 
+            // textBoxADRES
+            // 
+            this.textBoxADRES.Location = new System.Drawing.Point(123, 120);
+            this.textBoxADRES.MaxLength = 250;
+            this.textBoxADRES.Name = "textBoxADRES";
+            this.textBoxADRES.Size = new System.Drawing.Size(523, 20);
+            this.textBoxADRES.TabIndex = 11;
+            // 
+            // groupBoxDover
+            // 
+            this.groupBoxDover.Location = new System.Drawing.Point(12, 192);
+            this.groupBoxDover.Name = "groupBoxDover";
+            this.groupBoxDover.Size = new System.Drawing.Size(652, 198);
+            this.groupBoxDover.TabIndex = 2;
+            this.groupBoxDover.TabStop = false;
+            this.groupBoxDover.Text = "Список представителей";
+            // 
+            // DOPForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(681, 402);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button4);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.groupBox33);
+            this.Controls.Add(this.groupBoxDover);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "DOPForm";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Добавление/редактирование представителей по доверенности";
+            this.Load += new System.EventHandler(this.DOPForm_Load);
+            this.groupBox33.ResumeLayout(false);
+            this.groupBox33.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #region Форма
+        public DOPForm()
+        {
+            InitializeComponent();
+            fields = new Control[] { textBoxFAMILYORG, textBoxNAMEORG, textBoxOTCHORG, textBoxPASPORTVIDORG,
+                textBoxPASPORTSERIALORG, textBoxPASPORTNUMBERORG, comboBoxPASPORTINPUTDIGITORG,
+                comboBoxPASPORTINPUTMONORG, comboBoxPASPORTINPUTYARORG, textBoxVYDAN1, textBoxADRES };
+
+            // The date drop-downs as in OrganForm: "" (not set), then days "01".."31", months
+            // "01".."12" and years 1907..2029.
+            comboBoxPASPORTINPUTDIGITORG.Items.Add("");
+            for (int j = 1; j <= 31; j++)
+            {
+                comboBoxPASPORTINPUTDIGITORG.Items.Add(j.ToString("00"));
+            }
+            comboBoxPASPORTINPUTMONORG.Items.Add("");
+            for (int j = 1; j <= 12; j++)
+            {
+                comboBoxPASPORTINPUTMONORG.Items.Add(j.ToString("00"));
+            }
+            comboBoxPASPORTINPUTYARORG.Items.Add("");
+            for (int l = 1907; l < 2030; l++)
+            {
+                comboBoxPASPORTINPUTYARORG.Items.Add(l.ToString());
+            }
+
+            // Both lists are made anew for each dialog, so that neither keeps the entries, the
+            // selection or the handler of an earlier dialog (a closed dialog disposes its list).
+            listBoxDover = new ListBox();
+            listBoxDoverId = new ListBox();
+            this.groupBoxDover.Controls.Add(listBoxDover);
+            listBoxDover.Dock = DockStyle.Fill;
+            listBoxDover.FormattingEnabled = true;
+            listBoxDover.Location = new System.Drawing.Point(3, 16);
+            listBoxDover.Name = "listBoxDover";
+            listBoxDover.Size = new System.Drawing.Size(646, 179);
+            listBoxDover.TabIndex = 0;
+
+            listBoxDover.Items.Add("Новый представитель");
+            listBoxDoverId.Items.Add("null");
+            foreach (DataRow r in MainForm.dataSet1.Tables["DOVER"].Rows)
+            {
+                // Rows with ID 0 are left out of the list, as in the other pickers.
+                if ((int)r["ID"] != 0)
+                {
+                    listBoxDover.Items.Add(r["DOVER"].ToString());
+                    listBoxDoverId.Items.Add(r["ID"]);
+                }
+            }
+            listBoxDover.SelectedIndexChanged += new System.EventHandler(this.listBoxDover_SelectedIndexChanged);
+        }
+
+        /// <summary>
+        /// Fills the fields from the chosen representative's row; the "new" entry clears them.
+        /// </summary>
+        void listBoxDover_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (updatingList || listBoxDover.SelectedIndex < 0)
+            {
+                return;
+            }
+            listBoxDoverId.SelectedIndex = listBoxDover.SelectedIndex;
+            DataRow row = null;
+            if (listBoxDover.SelectedIndex != 0)
+            {
+                row = MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)listBoxDoverId.SelectedItem);
+            }
+            foreach (Control c in fields)
+            {
+                string value = row == null ? "" : row[column(c)].ToString();
+                if (c is ComboBox)
+                {
+                    ComboBox combo = (ComboBox)c;
+                    // A stored value outside the list (say a later year) is added, so that the
+                    // next save keeps it instead of blanking it.
+                    if (value != "" && !combo.Items.Contains(value))
+                    {
+                        combo.Items.Add(value);
+                    }
+                    combo.SelectedItem = value;
+                }
+                else
+                {
+                    c.Text = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The DOVER column of a field: its name without the "textBox"/"comboBox" prefix.
+        /// </summary>
+        static string column(Control c)
+        {
+            return c.Name.Replace("textBox", "").Replace("comboBox", "");
+        }
+        #endregion
+
+        #region Сохранить
+        /// <summary>
+        /// Saves the fields as the chosen representative (or as a new one), makes it
+        /// MainForm.currentDover and keeps it chosen in the list, so that a later save of this
+        /// dialog overwrites the same record.
+        /// </summary>
+        void save()
+        {
+            fillDover();
+            // fillDover took the counter's value for a new row, or stepped it back for an edit.
+            MainForm.idDover++;
+            MainForm.theInstance.contentsDover = null;
+            MainForm.theInstance.contentsDover = Directory.GetFileSystemEntries(MainForm.dover);
+        }
+
+        /// <summary>
+        /// Заполнение таблицы представителей.
+        /// </summary>
+        private void fillDover()
+        {
+            DataTable table = MainForm.dataSet1.Tables["DOVER"];
+            DataRow row = table.NewRow();
+            foreach (Control c in fields)
+            {
+                DataColumn col = table.Columns[column(c)];
+                string value;
+                if (c is ComboBox)
+                {
+                    value = ((ComboBox)c).SelectedItem == null ? "" : ((ComboBox)c).SelectedItem.ToString();
+                }
+                else
+                {
+                    value = c.Text.Trim();
+                }
+                // A text set from code is not held to the box's MaxLength, the column's is.
+                if (col.MaxLength > 0 && value.Length > col.MaxLength)
+                {
+                    value = value.Substring(0, col.MaxLength);
+                }
+                row[col] = value;
+            }
+            // The list text (and the name on the power of attorney) is the full name.
+            string name = "";
+            foreach (string part in new string[] { row["FAMILYORG"].ToString(), row["NAMEORG"].ToString(), row["OTCHORG"].ToString() })
+            {
+                if (part != "")
+                {
+                    name = name == "" ? part : name + " " + part;
+                }
+            }
+            row["DOVER"] = name;
+
+            int index = listBoxDover.SelectedIndex;
+            int id;
+            if (index > 0)
+            {
+                // An existing representative: its old file is removed (deleteMethod reads the ID
+                // list's selection) and its row is overwritten in place under the same ID. The
+                // counter is stepped back so that save's increment cancels out.
+                id = (int)listBoxDoverId.Items[index];
+                listBoxDoverId.SelectedIndex = index;
+                MainForm.theInstance.deleteMethod(false, "DOVER", MainForm.theInstance.contentsDover);
+                row["ID"] = id;
+                table.Rows.Find(id).ItemArray = row.ItemArray;
+                MainForm.idDover--;
+                updatingList = true;
+                listBoxDover.Items[index] = name;
+                listBoxDover.SelectedIndex = index;
+                listBoxDoverId.SelectedIndex = index;
+                updatingList = false;
+            }
+            else
+            {
+                id = MainForm.idDover;
+                row["ID"] = id;
+                table.Rows.Add(row);
+                // The new entry is listed and chosen, so the next save of this dialog edits it.
+                updatingList = true;
+                listBoxDover.Items.Add(name);
+                listBoxDoverId.Items.Add(id);
+                listBoxDover.SelectedIndex = listBoxDover.Items.Count - 1;
+                listBoxDoverId.SelectedIndex = listBoxDover.SelectedIndex;
+                updatingList = false;
+            }
+            WriteXML.write(table, row, MainForm.dover);
+            MainForm.currentDover = id;
+        }
+        #endregion
+
+        #region Выбрать/Просмотр/Печать
+        private void button1_Click(object sender, EventArgs e)
+        {
+            save();
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        /// <summary>
+        /// Saves the representative and previews the power of attorney; the dialog stays open.
+        /// </summary>
+        private void button3_Click(object sender, EventArgs e)
+        {
+            save();
+            using (ProsmotrForm previewForm = new ProsmotrForm())
+            {
+                // Setting preview makes the page handler apply the printable-area margin offset.
+                NewForm.preview = true;
+                PrintDocument document = new PrintDocument();
+                document.DocumentName = "Страница 1";
+                document.PrintPage += new PrintPageEventHandler(NewForm.documentRazrDover_PrintPage);
+                previewForm.printPreviewControl1.Document = document;
+                previewForm.Text = "Доверенность - Просмотр страницы №1";
+                previewForm.printPreviewControl1.Zoom = double.Parse("1");
+                previewForm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Saves the representative and prints the power of attorney through the print dialog;
+        /// the dialog stays open.
+        /// </summary>
+        private void button4_Click(object sender, EventArgs e)
+        {
+            save();
+            NewForm.preview = false;
+            using (PrintDialog printDialog = new PrintDialog())
+            {
+                printDialog.AllowSomePages = true;
+                printDialog.ShowHelp = true;
+                PrintDocument document = new PrintDocument();
+                document.DocumentName = "Страница 1";
+                document.PrintPage += new PrintPageEventHandler(NewForm.documentRazrDover_PrintPage);
+                printDialog.Document = document;
+                if (printDialog.ShowDialog() == DialogResult.OK)
+                {
+                    document.Print();
+                }
+            }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+        #endregion
+
+        #region Загрузка формы
+        private void DOPForm_Load(object sender, EventArgs e)
+        {
+            foreach (Control c in fields)
+            {
+                if (c is TextBox)
+                {
+                    ((TextBox)c).CharacterCasing = CharacterCasing.Upper;
+                }
+            }
+            // Selecting by value in the ID list, then copying its index, picks the matching entry
+            // and fills the fields; 0 or an ID that is not listed picks the new entry.
+            int index = MainForm.currentDover == 0 ? -1 : listBoxDoverId.Items.IndexOf(MainForm.currentDover);
+            listBoxDover.SelectedIndex = index > 0 ? index : 0;
+        }
+        #endregion
+
+        /// <summary>
+        /// Saving, preview and print are only allowed while the surname has non-blank text.
+        /// </summary>
+        private void textBoxFAMILYORG_TextChanged(object sender, EventArgs e)
+        {
+            bool filled = textBoxFAMILYORG.Text.Trim() != "";
+            button1.Enabled = filled;
+            button3.Enabled = filled;
+            button4.Enabled = filled;
+        }
     }
 }

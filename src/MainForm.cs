@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace FillForm
@@ -62,8 +63,9 @@ namespace FillForm
         }
 
         /// <summary>
-        /// Reads every XML file of the table's folder (created when missing) into the table and
-        /// gives the next free ID and the folder's entries.
+        /// Reads every XML file of the table's folder (created when missing) into the table, in
+        /// the order of the IDs that name them, and gives the next free ID and the folder's
+        /// entries.
         /// </summary>
         string read(string name, out int next, out string[] contents)
         {
@@ -71,7 +73,7 @@ namespace FillForm
             Directory.CreateDirectory(folder);
             DataTable table = dataSet1.Tables[name];
             next = 1;
-            foreach (string file in Directory.GetFiles(folder, "*.xml"))
+            foreach (string file in Directory.GetFiles(folder, "*.xml").OrderBy(f => f.Length).ThenBy(f => f))
             {
                 DataTable one = table.Clone();
                 one.ReadXml(file);

@@ -352,6 +352,278 @@ namespace FillForm
             pd(e, mm, leftMargin, topMargin+63f,1);
         }
 
+        /// <summary>
+        /// The sample characters of the heading rows: 33 Russian letters with Ё, the Roman
+        /// numerals I, V and X, 26 Latin letters and 10 digits.
+        /// </summary>
+        public static string[] russian = new string[] { "А", "Б", "В", "Г", "Д", "Е", "Ё", "Ж", "З", "И", "Й", "К", "Л", "М", "Н", "О", "П", "Р", "С", "Т", "У", "Ф", "Х", "Ц", "Ч", "Ш", "Щ", "Ъ", "Ы", "Ь", "Э", "Ю", "Я" };
+        public static string[] ivx = new string[] { "I", "V", "X" };
+        public static string[] english = new string[] { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
+        public static string[] digit = new string[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" };
+
+        /// <summary>
+        /// Draws a row of n boxes of w × h mm side by side from (x, y) with a 0.4 mm pen.
+        /// </summary>
+        public static void kvadratBold(int n, float x, float y, float w, float h, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            Pen pen = new Pen(Brushes.Black, float.Parse("0,4"));
+            for (Int32 i = 0; i < n; i++)
+            {
+                e.Graphics.DrawRectangle(pen, x + w * i, y, w, h);
+            }
+        }
+        /// <summary>
+        /// Draws a row of n boxes of w × h mm side by side from (x, y) with a 0.2 mm pen.
+        /// </summary>
+        public static void kvadratP(int n, float x, float y, float w, float h, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            Pen pen = new Pen(Brushes.Black, float.Parse("0,2"));
+            for (Int32 i = 0; i < n; i++)
+            {
+                e.Graphics.DrawRectangle(pen, x + w * i, y, w, h);
+            }
+        }
+        /// <summary>
+        /// Draws a row of n PD-4 cells of w × h mm side by side from (x, y) with a 0.1 mm pen.
+        /// </summary>
+        public static void kvadratPD4(int n, float x, float y, float w, float h, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            Pen pen = new Pen(Brushes.Black, float.Parse("0,1"));
+            for (Int32 i = 0; i < n; i++)
+            {
+                e.Graphics.DrawRectangle(pen, x + w * i, y, w, h);
+            }
+        }
+        /// <summary>
+        /// Fills a w × h mm rectangle at (x, y) with the brush, without an outline.
+        /// </summary>
+        public static void kvadratFillP(Brush b, float x, float y, float w, float h, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.FillRectangle(b, x, y, w, h);
+        }
+        /// <summary>
+        /// Draws the day, month and year boxes (2 + 2 + 4 of 3.7 × 5 mm), each after its small
+        /// caption, on the text line at y; the boxes sit 1 mm above the text. It adds leftMargin
+        /// and topMargin itself. c is not used. writeDateBold fills the same boxes.
+        /// </summary>
+        public static void dateBold(bool c, float x, float y, float leftMargin, float topMargin, Font font1, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            Font font2 = new Font(font1.FontFamily, font1.Size - 2f, font1.Style);
+            e.Graphics.DrawString("число", font2, Brushes.Black, x + leftMargin, y + float.Parse("0,6") + topMargin, new StringFormat());
+            kvadratBold(2, x + leftMargin + 7f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            e.Graphics.DrawString("месяц", font2, Brushes.Black, x + leftMargin + 15f, y + float.Parse("0,6") + topMargin, new StringFormat());
+            kvadratBold(2, x + leftMargin + 23f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            e.Graphics.DrawString("год", font2, Brushes.Black, x + leftMargin + 31f, y + float.Parse("0,6") + topMargin, new StringFormat());
+            kvadratBold(4, x + leftMargin + 36f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+        }
+        /// <summary>
+        /// Draws "серия" with 10 boxes and "№" with 15 boxes (3.7 × 5 mm, heavy pen) on the text
+        /// line at y, the boxes 1 mm above the text. It adds the margins itself; c is not used.
+        /// </summary>
+        public static void seriaNumberBold(bool c, float x, float y, float leftMargin, float topMargin, Font font1, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawString("серия", font1, Brushes.Black, x + leftMargin, y + topMargin, new StringFormat());
+            kvadratBold(10, x + leftMargin + 10f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            e.Graphics.DrawString("№", font1, Brushes.Black, x + leftMargin + 49f, y + topMargin, new StringFormat());
+            kvadratBold(15, x + leftMargin + 54f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+        }
+        /// <summary>
+        /// The same as seriaNumberBold, with the boxes drawn by kvadratP.
+        /// </summary>
+        public static void seriaNumber(bool c, float x, float y, float leftMargin, float topMargin, Font font1, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawString("серия", font1, Brushes.Black, x + leftMargin, y + topMargin, new StringFormat());
+            kvadratP(10, x + leftMargin + 10f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+            e.Graphics.DrawString("№", font1, Brushes.Black, x + leftMargin + 49f, y + topMargin, new StringFormat());
+            kvadratP(15, x + leftMargin + 54f, y - 1f + topMargin, float.Parse("3,7"), float.Parse("5"), e);
+        }
+        /// <summary>
+        /// Splits a string into one string per character; null gives an empty array.
+        /// </summary>
+        public static string[] strFiil(string str)
+        {
+            if (str == null)
+            {
+                return new string[0];
+            }
+            string[] result = new string[str.Length];
+            for (Int32 i = 0; i < str.Length; i++)
+            {
+                result[i] = str[i].ToString();
+            }
+            return result;
+        }
+        /// <summary>
+        /// Writes one character per 3.5 mm PD-4 cell, centred in the cell, starting at x. Like
+        /// writeAlfavitP it sets the page unit to millimetres itself.
+        /// </summary>
+        public static void writeAlfavitPD(float x, float y, string[] str, float leftMargin, float topMargin, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+            Font font2 = new Font("Comic Sans MS", float.Parse("8,7"), FontStyle.Regular);
+            StringFormat format = new StringFormat();
+            format.Alignment = StringAlignment.Center;
+            for (Int32 i = 0; i < str.Length; i++)
+            {
+                e.Graphics.DrawString(str[i], font2, Brushes.Black, x + leftMargin + float.Parse("3,5") * i + float.Parse("1,75"), y + topMargin, format);
+            }
+        }
+        /// <summary>
+        /// Writes at most n characters of text, one centred in each 3.7 mm box of a kvadratBold
+        /// row whose boxes start at (x, y).
+        /// </summary>
+        public static void writeAlfavitBold(int n, float x, float y, string text, float leftMargin, float topMargin, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            Font font2 = new Font("Comic Sans MS", 10f, FontStyle.Regular);
+            StringFormat format = new StringFormat();
+            format.Alignment = StringAlignment.Center;
+            string[] str = strFiil(text);
+            for (Int32 i = 0; i < str.Length && i < n; i++)
+            {
+                e.Graphics.DrawString(str[i], font2, Brushes.Black, x + leftMargin + float.Parse("3,7") * i + float.Parse("1,85"), y + topMargin, format);
+            }
+        }
+        /// <summary>
+        /// Writes a day, month and year into the boxes that dateBold draws for the same x and y.
+        /// </summary>
+        public static void writeDateBold(float x, float y, string day, string mon, string yar, float leftMargin, float topMargin, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            writeAlfavitBold(2, x + 7f, y - 1f, day, leftMargin, topMargin, e);
+            writeAlfavitBold(2, x + 23f, y - 1f, mon, leftMargin, topMargin, e);
+            writeAlfavitBold(4, x + 36f, y - 1f, yar, leftMargin, topMargin, e);
+        }
+        /// <summary>
+        /// Draws a label at (x, y) and the text after it on a line that runs to x2.
+        /// </summary>
+        public static void lineRazr(string label, string text, float x, float y, float x2, float leftMargin, float topMargin, Font font1, Font font2, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawString(label, font1, Brushes.Black, x + leftMargin, y + topMargin, new StringFormat());
+            float x1 = x + e.Graphics.MeasureString(label, font1).Width + 1f;
+            e.Graphics.DrawString(text, font2, Brushes.Black, x1 + leftMargin, y - float.Parse("1,5") + topMargin, new StringFormat());
+            e.Graphics.DrawLine(new Pen(Brushes.Black, float.Parse("0,2")), x1 + leftMargin, y + 3f + topMargin, x2 + leftMargin, y + 3f + topMargin);
+        }
+        /// <summary>
+        /// The day, month and year columns of the row joined with dots, or "" when all are empty.
+        /// </summary>
+        static string dateRazr(System.Data.DataRow row, string day, string mon, string yar)
+        {
+            if (row[day].ToString() == "" && row[mon].ToString() == "" && row[yar].ToString() == "")
+            {
+                return "";
+            }
+            return row[day] + "." + row[mon] + "." + row[yar];
+        }
+        /// <summary>
+        /// The col text of the table row whose ID the CHEL row keeps in idCol, or "" for an id
+        /// that is DBNull, 0 or not in the table.
+        /// </summary>
+        static string textRazr(System.Data.DataRow row, string idCol, string table, string col)
+        {
+            int id = idOf(row, idCol);
+            return id == 0 ? "" : lookup(table, id, col);
+        }
+        /// <summary>
+        /// Prints the landscape application for a work permit. The CHEL row is chosen by the
+        /// MainForm flags as in documentRazrDover_PrintPage; pusto prints a blank form.
+        /// </summary>
+        public static void documentRazr_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            documentRazr.DocumentName = "Страница 1";
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+            System.Data.DataRow row = MainForm.dataSet1.Tables["CHEL"].NewRow();
+            if (!MainForm.pusto)
+            {
+                if (!MainForm.prosmotr)
+                {
+                    if (!MainForm.redact)
+                    {
+                        row = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.idCHEL - 1);
+                    }
+                    else if (saved)
+                    {
+                        row = MainForm.dataSet1.Tables["CHEL"].Rows.Find(saveIdChel);
+                    }
+                    else
+                    {
+                        row = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
+                    }
+                }
+                else
+                {
+                    row = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
+                }
+            }
+            float leftMargin = 0f;
+            float topMargin = 0f;
+            // As on the other pages, the printer's hard margins (hundredths of an inch, so
+            // × 0.254 for mm) apply to the first page rendered after preview is set.
+            if (preview)
+            {
+                leftMargin = e.PageSettings.PrintableArea.X * float.Parse("0,254");
+                topMargin = e.PageSettings.PrintableArea.Y * float.Parse("0,254");
+                preview = false;
+            }
+            Font font1 = new Font("Microsoft Sans Serif", float.Parse("7,65"), FontStyle.Regular);
+            Font font2 = new Font("Comic Sans MS", 10f, FontStyle.Regular);
+            Font font3 = new Font("Times New Roman", 14f, FontStyle.Bold);
+            Font font4 = new Font("Times New Roman", 11f, FontStyle.Regular);
+            Font font5 = new Font("Microsoft Sans Serif", 14f, FontStyle.Bold);
+            StringFormat format = new StringFormat();
+            format.Alignment = StringAlignment.Center;
+
+            // The demo-version mark: three columns 95 mm apart by four rows 45 mm apart.
+            for (int i = 0; i < 3; i++)
+            {
+                for (int j = 0; j < 4; j++)
+                {
+                    e.Graphics.DrawString("SAMPLE-VENDOR.EXAMPLE", font5, Brushes.Gray, 15 + 95 * i + leftMargin, 25 + 45 * j + topMargin, StringFormat.GenericDefault);
+                }
+            }
+            e.Graphics.DrawString("(ОГРАНИЧЕНИЕ демо-версии)", font5, Brushes.Black, float.Parse("148,5") + leftMargin, 190f + topMargin, format);
+
+            e.Graphics.DrawString("ЗАЯВЛЕНИЕ", font3, Brushes.Black, float.Parse("148,5") + leftMargin, 8f + topMargin, format);
+            e.Graphics.DrawString("о выдаче разрешения на работу", font4, Brushes.Black, float.Parse("148,5") + leftMargin, 15f + topMargin, format);
+
+            // The person block; the box positions below are those of fioBold's long layout,
+            // relative to its x = 10 and y = 28.
+            float x = 10f;
+            float y = 28f;
+            fioBold(true, x, y, leftMargin, topMargin, font1, e);
+            writeAlfavitBold(41, x + 17f, y, row["FAMILY"].ToString(), leftMargin, topMargin, e);
+            writeAlfavitBold(21, x + 7f + 2f - float.Parse("0,5"), y + 6f, row["NAME"].ToString(), leftMargin, topMargin, e);
+            writeAlfavitBold(18, x + 116f, y + 6f, row["OTCH"].ToString(), leftMargin, topMargin, e);
+            if (row["SEX_MALE"].Equals(true))
+            {
+                writeAlfavitBold(1, x + 19f + 1f, y + 12f, "X", leftMargin, topMargin, e);
+            }
+            if (row["SEX_FAM"].Equals(true))
+            {
+                writeAlfavitBold(1, x + 32f + 1f, y + 12f, "X", leftMargin, topMargin, e);
+            }
+            writeAlfavitBold(30, x + 64f + 1f - float.Parse("0,6"), y + 12f, row["GRAZHD"].ToString(), leftMargin, topMargin, e);
+            writeDateBold(x + 21f, y + 19f, row["GEBORENDIGIT"].ToString(), row["GEBORENMON"].ToString(), row["GEBORENYAR"].ToString(), leftMargin, topMargin, e);
+            writeAlfavitBold(16, x + 126f + 1f - 3f + float.Parse("0,5"), y + 18f, row["GEBORENSITY"].ToString(), leftMargin, topMargin, e);
+            writeAlfavitBold(7, x + 60f + 1f, y + 24f, row["PASPORTVID"].ToString(), leftMargin, topMargin, e);
+            writeDateBold(x + 106f - float.Parse("0,5"), y + 25f, row["PASPORTINPUTDIGIT"].ToString(), row["PASPORTINPUTMON"].ToString(), row["PASPORTINPUTYAR"].ToString(), leftMargin, topMargin, e);
+            // seriaNumberBold's boxes: 10 from x + 10 and 15 from x + 54, 1 mm above its text.
+            writeAlfavitBold(10, x + 10f, y + 30f, row["PASPORTSERIAL"].ToString(), leftMargin, topMargin, e);
+            writeAlfavitBold(15, x + 54f, y + 30f, row["PASPORTNUMBER"].ToString(), leftMargin, topMargin, e);
+
+            // The labelled lines, 8 mm apart, below the block.
+            y = 74f;
+            lineRazr("Территориальный орган ФМС России:", textRazr(row, "FMSRAZR_ID", "ORGAN", "ORGAN"), x, y, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Работодатель (заказчик работ, услуг):", textRazr(row, "RAZRORG_ID", "ORG", "ZAKAZ"), x, y + 8f, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Адрес основного места работы:", textRazr(row, "RAZRADRES_ID", "ADRES", "ADRES"), x, y + 16f, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Территория, на которой разрешается работать:", row["TERRRAB"].ToString(), x, y + 24f, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Вид деятельности (профессия):", row["DEYAT"].ToString(), x, y + 32f, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Особые отметки:", (row["OSOB1"] + " " + row["OSOB2"]).Trim(), x, y + 40f, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Адрес:", (row["ADR1"] + " " + row["ADR2"]).Trim(), x, y + 48f, 287f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Срок действия разрешения на работу: с", dateRazr(row, "RAZRDIGITS", "RAZRMONS", "RAZRYARS"), x, y + 56f, 100f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("по", dateRazr(row, "RAZRDIGITP", "RAZRMONP", "RAZRYARP"), 105f, y + 56f, 145f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("Заявление №", row["ZAYAVA"].ToString(), x, y + 64f, 70f, leftMargin, topMargin, font1, font2, e);
+            lineRazr("от", dateRazr(row, "ZAYAVADIGIT", "ZAYAVAMON", "ZAYAVAYAR"), 75f, y + 64f, 115f, leftMargin, topMargin, font1, font2, e);
+        }
+
     }
 
 }

@@ -602,9 +602,11 @@ namespace FillForm {
             if (form.DialogResult.Equals(DialogResult.OK)) {
                 if (PDForm.listBoxAdres.SelectedIndex != 0) {
                     MainForm.currentPD = (int) PDForm.listBoxAdresId.SelectedItem;
+                    textBoxPD.Text = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD)["PD"].ToString();
                     return;
                 }
                 MainForm.currentPD = form.id;
+                textBoxPD.Text = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD)["PD"].ToString();
             }
         }
 
