@@ -44,7 +44,8 @@ namespace FillForm.Tests
 
         public void Dispose()
         {
-            main.Close();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Close();
         }
 
         /// <summary>
@@ -65,16 +66,16 @@ namespace FillForm.Tests
         }
 
         /// <summary>
-        /// Runs act on the next modal dialog of type T once it is open (a handler's ShowDialog
-        /// blocks the caller); the dialog must be closed by act.
+        /// Runs act on the next modal dialog of type T (or exactly of type) once it is open (a
+        /// handler's ShowDialog blocks the caller); the dialog must be closed by act.
         /// </summary>
-        protected static void OnDialog<T>(Action<T> act) where T : Form
+        protected static void OnDialog<T>(Action<T> act, Type type = null) where T : Form
         {
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !(f is MainForm));
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !(f is MainForm) && (type == null || f.GetType() == type));
                 if (form == null)
                     return;
                 timer.Stop();
