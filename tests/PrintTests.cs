@@ -95,7 +95,11 @@ namespace FillForm.Tests
         public void PermitApplicationOfTheCardShowsAndPrintsThePerson()
         {
             PrintDocument document = null;
-            Card(card => document = Preview(card, "button4"));
+            Card(card =>
+            {
+                Type(card, "textBoxDEYAT", "КАМЕНЩИК");
+                document = Preview(card, "button4");
+            });
             Assert.True(document.DefaultPageSettings.Landscape);
             Assert.Equal(1, Table("CHEL").Rows.Count);
             int person = Ink(Render(document));
@@ -103,7 +107,7 @@ namespace FillForm.Tests
             int blank = Ink(Render(document));
             MainForm.pusto = false;
             Assert.True(person > blank);
-            Assert.Contains("ПЕТРОВ", PrintedText(document));
+            Assert.Contains("КАМЕНЩИК", PrintedText(document));
         }
 
         [Fact]
@@ -137,6 +141,7 @@ namespace FillForm.Tests
             int blank = Ink(Render(document));
             MainForm.pusto = false;
             Assert.True(slip > blank);
+            Assert.Contains("ПЕТРОВ ПЁТР", PrintedText(document));
         }
 
         [Fact]
