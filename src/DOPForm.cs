@@ -41,21 +41,12 @@ namespace FillForm
         private System.Windows.Forms.Label label9;
 
         /// <summary>
-        /// The list of representatives and the parallel list of their row IDs: item 0 is the "new
-        /// representative" entry paired with "null", item i names the row whose ID is item i of
-        /// listBoxDoverId. MainForm.deleteMethod reads the ID list's selected item.
+        /// The representatives' names and, index-aligned, their row IDs; MainForm.deleteMethod
+        /// reads the ID list's selected item.
         /// </summary>
         public static ListBox listBoxDover = new ListBox();
         public static ListBox listBoxDoverId = new ListBox();
-
-        /// <summary>
-        /// The fields whose names, without the "textBox"/"comboBox" prefix, are DOVER columns.
-        /// </summary>
-        private Control[] fields;
-        /// <summary>
-        /// Set while the code itself changes the list, so that the fields are not refilled.
-        /// </summary>
-        private bool updatingList;
+        private int id;
 
         protected override void Dispose(bool disposing)
         {
@@ -383,9 +374,6 @@ namespace FillForm
         public DOPForm()
         {
             InitializeComponent();
-            fields = new Control[] { textBoxFAMILYORG, textBoxNAMEORG, textBoxOTCHORG, textBoxPASPORTVIDORG,
-                textBoxPASPORTSERIALORG, textBoxPASPORTNUMBERORG, comboBoxPASPORTINPUTDIGITORG,
-                comboBoxPASPORTINPUTMONORG, comboBoxPASPORTINPUTYARORG, textBoxVYDAN1, textBoxADRES };
 
             // The date drop-downs as in OrganForm: "" (not set), then days "01".."31", months
             // "01".."12" and years 1907..2029.
@@ -405,18 +393,18 @@ namespace FillForm
                 comboBoxPASPORTINPUTYARORG.Items.Add(l.ToString());
             }
 
-            // Both lists are made anew for each dialog, so that neither keeps the entries, the
-            // selection or the handler of an earlier dialog (a closed dialog disposes its list).
-            listBoxDover = new ListBox();
-            listBoxDoverId = new ListBox();
             this.groupBoxDover.Controls.Add(listBoxDover);
             listBoxDover.Dock = DockStyle.Fill;
             listBoxDover.FormattingEnabled = true;
             listBoxDover.Location = new System.Drawing.Point(3, 16);
             listBoxDover.Name = "listBoxDover";
             listBoxDover.Size = new System.Drawing.Size(646, 179);
-            listBoxDover.TabIndex = 0;
+            listBoxDover.SelectedIndexChanged += new System.EventHandler(this.listBoxDover_SelectedIndexChanged);
 
+            listBoxDover.Items.Clear();
+            // The ID list is replaced on each construction while the shared display list is only
+            // cleared, so both start empty and hold matching entries.
+            listBoxDoverId = new ListBox();
             listBoxDover.Items.Add("Новый представитель");
             listBoxDoverId.Items.Add("null");
             foreach (DataRow r in MainForm.dataSet1.Tables["DOVER"].Rows)
@@ -428,67 +416,60 @@ namespace FillForm
                     listBoxDoverId.Items.Add(r["ID"]);
                 }
             }
-            listBoxDover.SelectedIndexChanged += new System.EventHandler(this.listBoxDover_SelectedIndexChanged);
         }
 
-        /// <summary>
-        /// Fills the fields from the chosen representative's row; the "new" entry clears them.
-        /// </summary>
         void listBoxDover_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (updatingList || listBoxDover.SelectedIndex < 0)
-            {
-                return;
-            }
+            // The two list boxes are kept index-aligned: item 0 is the "new representative" entry
+            // paired with the string "null", and each later item pairs a name with its row ID.
             listBoxDoverId.SelectedIndex = listBoxDover.SelectedIndex;
             DataRow row = null;
             if (listBoxDover.SelectedIndex != 0)
             {
                 row = MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)listBoxDoverId.SelectedItem);
             }
-            foreach (Control c in fields)
+            else
             {
-                string value = row == null ? "" : row[column(c)].ToString();
-                if (c is ComboBox)
+                // Index 0 loads a fresh row from NewRow, so the fields show the column defaults.
+                row = MainForm.dataSet1.Tables["DOVER"].NewRow();
+            }
+            foreach (Control c2 in Controls)
+            {
+                foreach (Control c in c2.Controls)
                 {
-                    ComboBox combo = (ComboBox)c;
-                    // A stored value outside the list (say a later year) is added, so that the
-                    // next save keeps it instead of blanking it.
-                    if (value != "" && !combo.Items.Contains(value))
+                    if (c.GetType() == typeof(TextBox))
                     {
-                        combo.Items.Add(value);
+                        ((TextBox)c).Text = row[((TextBox)c).Name.Replace("textBox", "")].ToString();
                     }
-                    combo.SelectedItem = value;
-                }
-                else
-                {
-                    c.Text = value;
+                    else if (c.GetType() == typeof(ComboBox))
+                    {
+                        ((ComboBox)c).SelectedItem = row[((ComboBox)c).Name.Replace("comboBox", "")].ToString();
+                    }
                 }
             }
         }
-
-        /// <summary>
-        /// The DOVER column of a field: its name without the "textBox"/"comboBox" prefix.
-        /// </summary>
-        static string column(Control c)
-        {
-            return c.Name.Replace("textBox", "").Replace("comboBox", "");
-        }
-        #endregion
-
         #region Сохранить
         /// <summary>
-        /// Saves the fields as the chosen representative (or as a new one), makes it
-        /// MainForm.currentDover and keeps it chosen in the list, so that a later save of this
-        /// dialog overwrites the same record.
+        /// Saves the fields as the chosen representative (or as a new one) and makes it
+        /// MainForm.currentDover.
         /// </summary>
         void save()
         {
             fillDover();
-            // fillDover took the counter's value for a new row, or stepped it back for an edit.
+            // The counter is bumped after fillDover, which read its old value as the new row's ID;
+            // on the edit path fillDover already decremented it, so the net change is zero.
             MainForm.idDover++;
             MainForm.theInstance.contentsDover = null;
             MainForm.theInstance.contentsDover = Directory.GetFileSystemEntries(MainForm.dover);
+            MainForm.currentDover = id;
+            if (listBoxDover.SelectedIndex == 0)
+            {
+                // A new entry is listed and chosen, so a further save from this dialog (preview
+                // and print keep it open) edits it instead of adding another.
+                listBoxDoverId.Items.Add(id);
+                listBoxDover.Items.Add(MainForm.dataSet1.Tables["DOVER"].Rows.Find(id)["DOVER"].ToString());
+                listBoxDover.SelectedIndex = listBoxDover.Items.Count - 1;
+            }
         }
 
         /// <summary>
@@ -496,73 +477,59 @@ namespace FillForm
         /// </summary>
         private void fillDover()
         {
-            DataTable table = MainForm.dataSet1.Tables["DOVER"];
-            DataRow row = table.NewRow();
-            foreach (Control c in fields)
+            DataRow row = MainForm.dataSet1.Tables["DOVER"].NewRow();
+            row["ID"] = MainForm.idDover;
+            foreach (Control c2 in Controls)
             {
-                DataColumn col = table.Columns[column(c)];
-                string value;
-                if (c is ComboBox)
+                foreach (Control c in c2.Controls)
                 {
-                    value = ((ComboBox)c).SelectedItem == null ? "" : ((ComboBox)c).SelectedItem.ToString();
+                    if (c.GetType() == typeof(TextBox))
+                    {
+                        for (int i = 0; i < row.ItemArray.Length; i++)
+                        {
+                            if (MainForm.dataSet1.Tables["DOVER"].Columns[i].ColumnName.Equals(((TextBox)c).Name.Replace("textBox", "")))
+                            {
+                                row[i] = ((TextBox)c).Text;
+                            }
+                        }
+                    }
+                    else if (c.GetType() == typeof(ComboBox))
+                    {
+                        for (int i = 0; i < row.ItemArray.Length; i++)
+                        {
+                            // An unset combo box leaves the column at its NewRow default, as in
+                            // OrganForm.
+                            if (MainForm.dataSet1.Tables["DOVER"].Columns[i].ColumnName.Equals(((ComboBox)c).Name.Replace("comboBox", ""))
+                                && ((ComboBox)c).SelectedItem != null)
+                            {
+                                row[i] = ((ComboBox)c).SelectedItem.ToString();
+                            }
+                        }
+                    }
                 }
-                else
-                {
-                    value = c.Text.Trim();
-                }
-                // A text set from code is not held to the box's MaxLength, the column's is.
-                if (col.MaxLength > 0 && value.Length > col.MaxLength)
-                {
-                    value = value.Substring(0, col.MaxLength);
-                }
-                row[col] = value;
             }
             // The list text (and the name on the power of attorney) is the full name.
-            string name = "";
-            foreach (string part in new string[] { row["FAMILYORG"].ToString(), row["NAMEORG"].ToString(), row["OTCHORG"].ToString() })
+            row["DOVER"] = row["FAMILYORG"].ToString() + " " + row["NAMEORG"].ToString() + " " + row["OTCHORG"].ToString();
+            if (listBoxDover.SelectedIndex != 0)
             {
-                if (part != "")
+                if (MainForm.theInstance.deleteMethod(false, "DOVER", MainForm.theInstance.contentsDover))
                 {
-                    name = name == "" ? part : name + " " + part;
+                    row["ID"] = (int)listBoxDoverId.SelectedItem;
+                    id = (int)listBoxDoverId.SelectedItem;
+                    MainForm.idDover--;
                 }
-            }
-            row["DOVER"] = name;
-
-            int index = listBoxDover.SelectedIndex;
-            int id;
-            if (index > 0)
-            {
-                // An existing representative: its old file is removed (deleteMethod reads the ID
-                // list's selection) and its row is overwritten in place under the same ID. The
-                // counter is stepped back so that save's increment cancels out.
-                id = (int)listBoxDoverId.Items[index];
-                listBoxDoverId.SelectedIndex = index;
-                MainForm.theInstance.deleteMethod(false, "DOVER", MainForm.theInstance.contentsDover);
-                row["ID"] = id;
-                table.Rows.Find(id).ItemArray = row.ItemArray;
-                MainForm.idDover--;
-                updatingList = true;
-                listBoxDover.Items[index] = name;
-                listBoxDover.SelectedIndex = index;
-                listBoxDoverId.SelectedIndex = index;
-                updatingList = false;
+                // Editing overwrites the existing row's values in place.
+                MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {
+                row["ID"] = MainForm.idDover;
                 id = MainForm.idDover;
-                row["ID"] = id;
-                table.Rows.Add(row);
-                // The new entry is listed and chosen, so the next save of this dialog edits it.
-                updatingList = true;
-                listBoxDover.Items.Add(name);
-                listBoxDoverId.Items.Add(id);
-                listBoxDover.SelectedIndex = listBoxDover.Items.Count - 1;
-                listBoxDoverId.SelectedIndex = listBoxDover.SelectedIndex;
-                updatingList = false;
+                MainForm.dataSet1.Tables["DOVER"].Rows.Add(row);
             }
-            WriteXML.write(table, row, MainForm.dover);
-            MainForm.currentDover = id;
+            WriteXML.write(MainForm.dataSet1.Tables["DOVER"], row, MainForm.dover);
         }
+        #endregion
         #endregion
 
         #region Выбрать/Просмотр/Печать
@@ -626,17 +593,31 @@ namespace FillForm
         #region Загрузка формы
         private void DOPForm_Load(object sender, EventArgs e)
         {
-            foreach (Control c in fields)
+            foreach (Control c2 in Controls)
             {
-                if (c is TextBox)
+                foreach (Control c in c2.Controls)
                 {
-                    ((TextBox)c).CharacterCasing = CharacterCasing.Upper;
+                    if (c.GetType() == typeof(TextBox))
+                    {
+                        ((TextBox)c).CharacterCasing = CharacterCasing.Upper;
+                    }
                 }
             }
-            // Selecting by value in the ID list, then copying its index, picks the matching entry
-            // and fills the fields; 0 or an ID that is not listed picks the new entry.
-            int index = MainForm.currentDover == 0 ? -1 : listBoxDoverId.Items.IndexOf(MainForm.currentDover);
-            listBoxDover.SelectedIndex = index > 0 ? index : 0;
+            // Selecting by value in the ID list, then copying its index, picks the matching
+            // display entry; if currentDover is not found the index stays -1.
+            listBoxDoverId.SelectedItem = MainForm.currentDover;
+            listBoxDover.SelectedIndex = listBoxDoverId.SelectedIndex;
+
+            if (MainForm.currentDover == 0)
+            {
+                listBoxDoverId.SelectedItem = "null";
+                listBoxDover.SelectedItem = "Новый представитель";
+            }
+            else
+            {
+                listBoxDoverId.SelectedItem = MainForm.currentDover;
+                listBoxDover.SelectedIndex = listBoxDoverId.SelectedIndex;
+            }
         }
         #endregion
 
