@@ -45,15 +45,9 @@ namespace FillForm
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
+            if (disposing && (components != null))
             {
-                // The shared list box must outlive this form: it is taken out before the form's
-                // controls are disposed.
-                detachList();
-                if (groupBoxNameOrgan != null && listBoxOrgan.Parent == groupBoxNameOrgan)
-                    groupBoxNameOrgan.Controls.Remove(listBoxOrgan);
-                if (components != null)
-                    components.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -196,7 +190,6 @@ namespace FillForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.button2;
             this.ClientSize = new System.Drawing.Size(646, 340);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
@@ -210,7 +203,6 @@ namespace FillForm
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Выбор/добавление органа ФМС России";
             this.Load += new System.EventHandler(this.FNSORGANForm_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FNSORGANForm_FormClosed);
             this.groupBox33.ResumeLayout(false);
             this.groupBox33.PerformLayout();
             this.ResumeLayout(false);
@@ -269,15 +261,6 @@ namespace FillForm
         }
 
         /// <summary>
-        /// Unhooks this form from the shared list box, so a closed form no longer follows its
-        /// selection.
-        /// </summary>
-        private void detachList()
-        {
-            listBoxOrgan.SelectedIndexChanged -= new System.EventHandler(this.listBoxOrgan_SelectedIndexChanged);
-        }
-
-        /// <summary>
         /// The text boxes of the fields; each one's name less "textBox" is its ORGAN column.
         /// </summary>
         private System.Collections.Generic.IEnumerable<TextBox> fields()
@@ -295,26 +278,22 @@ namespace FillForm
         /// </summary>
         private void listBoxOrgan_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (listBoxOrgan.SelectedIndex < 0)
-                return;
             listBoxOrganId.SelectedIndex = listBoxOrgan.SelectedIndex;
             DataRow row = null;
             if (listBoxOrgan.SelectedIndex != 0)
                 row = table.Rows.Find((int)listBoxOrganId.SelectedItem);
-            if (row == null)
+            else
                 row = table.NewRow();
             foreach (TextBox t in fields())
                 t.Text = row[t.Name.Replace("textBox", "")].ToString();
         }
 
         /// <summary>
-        /// Selects the office with this ID, or the "new office" entry when it is not listed.
+        /// Selects the office with this ID; an ID that is not listed leaves no selection.
         /// </summary>
         private void select(int organId)
         {
             listBoxOrganId.SelectedItem = organId;
-            if (listBoxOrganId.SelectedIndex < 0)
-                listBoxOrganId.SelectedIndex = 0;
             listBoxOrgan.SelectedIndex = listBoxOrganId.SelectedIndex;
         }
 
@@ -328,7 +307,8 @@ namespace FillForm
         #region Сохранить
         /// <summary>
         /// Keeps the fields in ORGAN and in the row's XML file. fillOrgan takes idOrgan for a new
-        /// office and steps it back for an edit, so the increment here leaves it unchanged then.
+        /// office and steps it back when an edit removed the old file, so the increment here leaves
+        /// it unchanged then.
         /// </summary>
         private void save()
         {
@@ -346,17 +326,17 @@ namespace FillForm
                 row[t.Name.Replace("textBox", "")] = t.Text;
             // The list text and the card's field: both lines of the name.
             row["ORGAN"] = (row["NAMEORGAN1"] + " " + row["NAMEORGAN2"]).Trim();
-            if (listBoxOrgan.SelectedIndex > 0)
+            if (listBoxOrgan.SelectedIndex != 0)
             {
-                int selected = (int)listBoxOrganId.SelectedItem;
-                // deleteMethod removes the office's old file. When that file is gone already it
-                // returns false; the office is still overwritten under its own ID (WriteXML
-                // writes the file anew), instead of looking up the unused new ID.
-                MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan);
-                row["ID"] = selected;
-                id = selected;
-                MainForm.idOrgan--;
-                table.Rows.Find(selected).ItemArray = row.ItemArray;
+                // When the old file is removed, the row keeps the chosen office's ID and is
+                // overwritten in place.
+                if (MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan))
+                {
+                    row["ID"] = (int)listBoxOrganId.SelectedItem;
+                    id = (int)listBoxOrganId.SelectedItem;
+                    MainForm.idOrgan--;
+                }
+                table.Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {
@@ -415,9 +395,8 @@ namespace FillForm
             {
                 if (!NewForm.clickFMSR)
                 {
-                    DataRow chel = MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                        (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
-                    string value = chel == null ? "" : chel["FMSRAZR_ID"].ToString();
+                    string value = MainForm.dataSet1.Tables["CHEL"].Rows.Find(
+                        (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["FMSRAZR_ID"].ToString();
                     id = value != "" ? int.Parse(value) : 0;
                 }
                 else
@@ -430,11 +409,6 @@ namespace FillForm
                 selectNew();
             else
                 select(id);
-        }
-
-        private void FNSORGANForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            detachList();
         }
         #endregion
     }

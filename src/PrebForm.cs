@@ -53,15 +53,9 @@ namespace FillForm
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing)
+            if (disposing && (components != null))
             {
-                // The shared list box must outlive this form: it is taken out before the form's
-                // controls are disposed.
-                detachList();
-                if (groupBoxNamePreb != null && listBoxPreb.Parent == groupBoxNamePreb)
-                    groupBoxNamePreb.Controls.Remove(listBoxPreb);
-                if (components != null)
-                    components.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -182,7 +176,6 @@ namespace FillForm
             this.textBoxKODRF.Name = "textBoxKODRF";
             this.textBoxKODRF.Size = new System.Drawing.Size(54, 20);
             this.textBoxKODRF.TabIndex = 2;
-            this.textBoxKODRF.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.digit_KeyPress);
             // 
             // label3
             // 
@@ -217,7 +210,6 @@ namespace FillForm
             this.textBoxINDEX.Name = "textBoxINDEX";
             this.textBoxINDEX.Size = new System.Drawing.Size(84, 20);
             this.textBoxINDEX.TabIndex = 4;
-            this.textBoxINDEX.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.digit_KeyPress);
             // 
             // label5
             // 
@@ -353,7 +345,6 @@ namespace FillForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.button2;
             this.ClientSize = new System.Drawing.Size(646, 374);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button1);
@@ -367,7 +358,6 @@ namespace FillForm
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Выбор/добавление адреса места пребывания";
             this.Load += new System.EventHandler(this.PrebForm_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PrebForm_FormClosed);
             this.groupBox33.ResumeLayout(false);
             this.groupBox33.PerformLayout();
             this.ResumeLayout(false);
@@ -426,15 +416,6 @@ namespace FillForm
         }
 
         /// <summary>
-        /// Unhooks this form from the shared list box, so a closed form no longer follows its
-        /// selection.
-        /// </summary>
-        private void detachList()
-        {
-            listBoxPreb.SelectedIndexChanged -= new System.EventHandler(this.listBoxPreb_SelectedIndexChanged);
-        }
-
-        /// <summary>
         /// The text boxes of the fields; each one's name less "textBox" is its PRIN column.
         /// </summary>
         private System.Collections.Generic.IEnumerable<TextBox> fields()
@@ -452,26 +433,22 @@ namespace FillForm
         /// </summary>
         private void listBoxPreb_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (listBoxPreb.SelectedIndex < 0)
-                return;
             listBoxPrebId.SelectedIndex = listBoxPreb.SelectedIndex;
             DataRow row = null;
             if (listBoxPreb.SelectedIndex != 0)
                 row = table.Rows.Find((int)listBoxPrebId.SelectedItem);
-            if (row == null)
+            else
                 row = table.NewRow();
             foreach (TextBox t in fields())
                 t.Text = row[t.Name.Replace("textBox", "")].ToString();
         }
 
         /// <summary>
-        /// Selects the address with this ID, or the "new address" entry when it is not listed.
+        /// Selects the address with this ID; an ID that is not listed leaves no selection.
         /// </summary>
         private void select(int prebId)
         {
             listBoxPrebId.SelectedItem = prebId;
-            if (listBoxPrebId.SelectedIndex < 0)
-                listBoxPrebId.SelectedIndex = 0;
             listBoxPreb.SelectedIndex = listBoxPrebId.SelectedIndex;
         }
 
@@ -480,18 +457,13 @@ namespace FillForm
             listBoxPrebId.SelectedItem = "null";
             listBoxPreb.SelectedItem = newEntry;
         }
-
-        private void digit_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
-                e.Handled = true;
-        }
         #endregion
 
         #region Сохранить
         /// <summary>
         /// Keeps the fields in PRIN and in the row's XML file. fillPreb takes idPrin for a new
-        /// address and steps it back for an edit, so the increment here leaves it unchanged then.
+        /// address and steps it back when an edit removed the old file, so the increment here leaves
+        /// it unchanged then.
         /// </summary>
         private void save()
         {
@@ -529,17 +501,17 @@ namespace FillForm
                 row[t.Name.Replace("textBox", "")] = t.Text;
             // The list text and the card's field.
             row["PRIN"] = address(row);
-            if (listBoxPreb.SelectedIndex > 0)
+            if (listBoxPreb.SelectedIndex != 0)
             {
-                int selected = (int)listBoxPrebId.SelectedItem;
-                // deleteMethod removes the address's old file. When that file is gone already it
-                // returns false; the address is still overwritten under its own ID (WriteXML
-                // writes the file anew), instead of looking up the unused new ID.
-                MainForm.theInstance.deleteMethod(false, "PRIN", MainForm.theInstance.contentsPrin);
-                row["ID"] = selected;
-                id = selected;
-                MainForm.idPrin--;
-                table.Rows.Find(selected).ItemArray = row.ItemArray;
+                // When the old file is removed, the row keeps the chosen address's ID and is
+                // overwritten in place.
+                if (MainForm.theInstance.deleteMethod(false, "PRIN", MainForm.theInstance.contentsPrin))
+                {
+                    row["ID"] = (int)listBoxPrebId.SelectedItem;
+                    id = (int)listBoxPrebId.SelectedItem;
+                    MainForm.idPrin--;
+                }
+                table.Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {
@@ -589,9 +561,8 @@ namespace FillForm
             {
                 if (!NewForm.clickPR)
                 {
-                    DataRow chel = MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                        (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
-                    string value = chel == null ? "" : chel["PREB_ID"].ToString();
+                    string value = MainForm.dataSet1.Tables["CHEL"].Rows.Find(
+                        (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PREB_ID"].ToString();
                     id = value != "" ? int.Parse(value) : 0;
                 }
                 else
@@ -604,11 +575,6 @@ namespace FillForm
                 selectNew();
             else
                 select(id);
-        }
-
-        private void PrebForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            detachList();
         }
         #endregion
     }
