@@ -20,10 +20,7 @@ namespace FillForm.Tests
             PreviewPrintController controller = new PreviewPrintController();
             document.PrintController = controller;
             document.Print();
-            Bitmap page = (Bitmap)controller.GetPreviewPageInfo()[0].Image;
-            if (Environment.GetEnvironmentVariable("FILLFORM_PAGES") != null)
-                page.Save(Path.Combine(Environment.GetEnvironmentVariable("FILLFORM_PAGES"), document.GetHashCode() + ".png"));
-            return page;
+            return (Bitmap)controller.GetPreviewPageInfo()[0].Image;
         }
 
         /// <summary>
@@ -37,6 +34,18 @@ namespace FillForm.Tests
                     if (page.GetPixel(x, y).GetBrightness() < 0.5)
                         ink++;
             return ink;
+        }
+
+        /// <summary>
+        /// Checks that the page of the document carries more than the blank form does.
+        /// </summary>
+        static void AssertFilledIn(PrintDocument document)
+        {
+            int page = Ink(Render(document));
+            MainForm.pusto = true;
+            int blank = Ink(Render(document));
+            MainForm.pusto = false;
+            Assert.True(page > blank);
         }
 
         /// <summary>
@@ -102,11 +111,7 @@ namespace FillForm.Tests
             });
             Assert.True(document.DefaultPageSettings.Landscape);
             Assert.Equal(1, Table("CHEL").Rows.Count);
-            int person = Ink(Render(document));
-            MainForm.pusto = true;
-            int blank = Ink(Render(document));
-            MainForm.pusto = false;
-            Assert.True(person > blank);
+            AssertFilledIn(document);
             Assert.Contains("КАМЕНЩИК", PrintedText(document));
         }
 
@@ -135,12 +140,8 @@ namespace FillForm.Tests
                 ((ComboBox)card.Controls.Find("comboBoxUved", true)[0]).SelectedIndex = 1;
                 document = Preview(card, "button4");
             });
-            Assert.Equal("УФК ПО Г. МОСКВЕ", Table("CHEL").Rows.Count == 1 ? Table("PD").Rows.Find(MainForm.currentPD)["PD"] : null);
-            int slip = Ink(Render(document));
-            MainForm.pusto = true;
-            int blank = Ink(Render(document));
-            MainForm.pusto = false;
-            Assert.True(slip > blank);
+            Assert.Equal("УФК ПО Г. МОСКВЕ", Table("PD").Rows.Find(MainForm.currentPD)["PD"]);
+            AssertFilledIn(document);
             Assert.Contains("ПЕТРОВ ПЁТР", PrintedText(document));
         }
 
@@ -174,11 +175,7 @@ namespace FillForm.Tests
                 });
                 Click(card, "button27");
             });
-            int page = Ink(Render(document));
-            MainForm.pusto = true;
-            int blank = Ink(Render(document));
-            MainForm.pusto = false;
-            Assert.True(page > blank);
+            AssertFilledIn(document);
             string text = PrintedText(document);
             Assert.Contains("ПЕТРОВ ПЁТР", text);
             Assert.Contains("1234567", text);
