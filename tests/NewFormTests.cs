@@ -16,7 +16,9 @@ namespace FillForm.Tests
             {
                 Type(card, "textBoxFamily", family);
                 Type(card, "textBoxName", name);
-                ((ComboBox)card.Controls.Find("comboBoxGeborenYar", true)[0]).SelectedItem = "1990";
+                Type(card, "textBoxGeborenCity", "САМАРКАНД");
+                card.comboBoxSEX.SelectedIndex = 1;
+                card.comboBoxGeborenYar.SelectedItem = "1990";
                 Click(card, "button3");
             });
             Click(main, "button1");
@@ -30,6 +32,8 @@ namespace FillForm.Tests
             DataRow row = Table("CHEL").Rows.Find(2);
             Assert.Equal("СИДОРОВ ИВАН", row["FIO"].ToString().Trim());
             Assert.Equal("1990", row["GEBORENYAR"]);
+            Assert.Equal("САМАРКАНД", row["GEBORENSITY"]);
+            Assert.Equal(new object[] { false, true }, new[] { row["SEX_MALE"], row["SEX_FAM"] });
             Assert.Equal(0, row["PLATA_ID"]);
             Assert.True(File.Exists(Path.Combine(MainForm.chel, "2.xml")));
             Assert.Equal(2, main.dataGridView1.CurrentRow.Cells["ID"].Value);
@@ -46,6 +50,8 @@ namespace FillForm.Tests
             {
                 Assert.Equal("ПЕТРОВ", card.textBoxFamily.Text);
                 Assert.Equal("1990", card.comboBoxGeborenYar.SelectedItem);
+                Assert.Equal("САМАРКАНД", card.textBoxGeborenCity.Text);
+                Assert.Equal(1, card.comboBoxSEX.SelectedIndex);
                 Type(card, "textBoxName", "ПАВЕЛ");
                 Click(card, "button3");
             });
