@@ -546,6 +546,10 @@ namespace FillForm
         private void button3_Click(object sender, EventArgs e)
         {
             save();
+            // The page names the card's person, so the card that opened the dialog is saved
+            // first, as its own preview and print do.
+            ((NewForm)Owner).save();
+            NewForm.saved = true;
             using (ProsmotrForm previewForm = new ProsmotrForm())
             {
                 // Setting preview makes the page handler apply the printable-area margin offset.
@@ -567,6 +571,10 @@ namespace FillForm
         private void button4_Click(object sender, EventArgs e)
         {
             save();
+            // The page names the card's person, so the card that opened the dialog is saved
+            // first, as its own preview and print do.
+            ((NewForm)Owner).save();
+            NewForm.saved = true;
             NewForm.preview = false;
             using (PrintDialog printDialog = new PrintDialog())
             {

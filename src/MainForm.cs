@@ -54,6 +54,10 @@ namespace FillForm
             plata = read("PLATA", out idPlata, out contentsPlata);
             prin = read("PRIN", out idPrin, out contentsPrin);
             dover = read("DOVER", out idDover, out contentsDover);
+            // Nothing keeps which payee and representative were chosen last, so the last ones
+            // stored (the highest IDs, 0 when none) are current again after a start.
+            currentPD = idPD - 1;
+            currentDover = idDover - 1;
             READOKSM.readOKSM(dataSet1.Tables["OKSM"], "OKSM.xml");
             READOKSM.readKODRF(dataSet1.Tables["KODRF"], "KODRF.xml");
             READOKSM.readOKVDTR(dataSet1.Tables["OKVDTR"], "OKVDTR.xml");

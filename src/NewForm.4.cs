@@ -349,7 +349,7 @@ namespace FillForm {
 
         private void button27_Click_1(object sender, EventArgs e) {
             DOPForm form = new DOPForm();
-            form.ShowDialog();
+            form.ShowDialog(this);
         }
 
         /// <summary>

@@ -76,11 +76,11 @@ namespace FillForm.Tests
         /// <summary>
         /// Opens a new card, types a person, runs act in it and saves it with "Сохранить".
         /// </summary>
-        void Card(Action<NewForm> act)
+        void Card(Action<NewForm> act, string family = "ПЕТРОВ")
         {
             OnDialog<NewForm>(card =>
             {
-                Type(card, "textBoxFamily", "ПЕТРОВ");
+                Type(card, "textBoxFamily", family);
                 Type(card, "textBoxName", "ПЁТР");
                 Type(card, "textBoxPasportNumber", "1234567");
                 act(card);
@@ -100,6 +100,20 @@ namespace FillForm.Tests
             return document;
         }
 
+        /// <summary>
+        /// The printed text of the main window's document (index of its list) of the listed
+        /// person, as the preview with "Просмотр" shows it.
+        /// </summary>
+        string Listed(int index)
+        {
+            ((ComboBox)main.Controls.Find("comboBox1", true)[0]).SelectedIndex = index;
+            PrintDocument document = Preview(main, "button4");
+            MainForm.prosmotr = true;
+            string text = PrintedText(document);
+            MainForm.prosmotr = false;
+            return text;
+        }
+
         [Fact]
         public void PermitApplicationOfTheCardShowsAndPrintsThePerson()
         {
@@ -116,7 +130,7 @@ namespace FillForm.Tests
         }
 
         [Fact]
-        public void PaymentSlipShowsThePayeeAndThePayment()
+        public void PaymentSlipAndPowerOfAttorneyShowThePayeeAndTheRepresentativeAlsoAfterARestart()
         {
             PrintDocument document = null;
             Card(card =>
@@ -137,12 +151,22 @@ namespace FillForm.Tests
                     Click(payment, "button1");
                 });
                 Click(card, "button73");
+                OnDialog<DOPForm>(dover =>
+                {
+                    Type(dover, "textBoxFAMILYORG", "СИДОРОВ");
+                    Click(dover, "button1");
+                });
+                Click(card, "button27");
                 ((ComboBox)card.Controls.Find("comboBoxUved", true)[0]).SelectedIndex = 1;
                 document = Preview(card, "button4");
             });
             Assert.Equal("УФК ПО Г. МОСКВЕ", Table("PD").Rows.Find(MainForm.currentPD)["PD"]);
             AssertFilledIn(document);
             Assert.Contains("ПЕТРОВ ПЁТР", PrintedText(document));
+            MainForm.currentPD = MainForm.currentDover = 0;
+            Start();
+            Assert.Contains("40101810800000010041", Listed(1));
+            Assert.Contains("СИДОРОВ", Listed(2));
         }
 
         [Fact]
@@ -162,25 +186,27 @@ namespace FillForm.Tests
         public void PowerOfAttorneyShowsThePersonAndTheRepresentative()
         {
             PrintDocument document = null;
+            string text = null;
+            Card(card => { }, "ИВАНОВ");
             Card(card =>
             {
-                Preview(card, "button4");
                 OnDialog<DOPForm>(dover =>
                 {
                     Type(dover, "textBoxFAMILYORG", "СИДОРОВ");
                     Type(dover, "textBoxNAMEORG", "ИВАН");
                     Type(dover, "textBoxPASPORTNUMBERORG", "7654321");
                     document = Preview(dover, "button3");
+                    text = PrintedText(document);
                     Click(dover, "button2");
                 });
                 Click(card, "button27");
             });
             AssertFilledIn(document);
-            string text = PrintedText(document);
             Assert.Contains("ПЕТРОВ ПЁТР", text);
             Assert.Contains("1234567", text);
             Assert.Contains("СИДОРОВ ИВАН", text);
             Assert.Contains("7654321", text);
+            Assert.DoesNotContain("ИВАНОВ", text);
         }
 
         [Fact]
