@@ -23,6 +23,7 @@ namespace FillForm
             listBoxAdres.Name = "listBoxAdres";
             listBoxAdres.Size = new System.Drawing.Size(303, 290);
             listBoxAdres.SelectedIndexChanged += new System.EventHandler(this.listBoxAdres_SelectedIndexChanged);
+            FormClosed += delegate { listBoxAdres.SelectedIndexChanged -= listBoxAdres_SelectedIndexChanged; };
             listBoxAdres.Items.Clear();
             listBoxAdresId = new ListBox();
             listBoxAdres.Items.Add("Новый адрес основного места работы");
@@ -52,6 +53,7 @@ namespace FillForm
             listBoxAdres.Name = "listBoxAdres";
             listBoxAdres.Size = new System.Drawing.Size(303, 290);
             listBoxAdres.SelectedIndexChanged += new System.EventHandler(this.listBoxAdres_SelectedIndexChanged);
+            FormClosed += delegate { listBoxAdres.SelectedIndexChanged -= listBoxAdres_SelectedIndexChanged; };
            
             listBoxAdres.Items.Clear();
             listBoxAdresId = new ListBox();
@@ -70,7 +72,7 @@ namespace FillForm
 
         /// <summary>
         /// Keeps the id list in step with the visible list and shows the chosen row's text; index 0
-        /// shows a blank new row instead.
+        /// (or no selection) shows a blank new row instead.
         /// </summary>
         void listBoxAdres_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -78,7 +80,7 @@ namespace FillForm
             // before its item is read.
             listBoxAdresId.SelectedIndex = listBoxAdres.SelectedIndex;
             DataRow dr = null;
-            if (listBoxAdres.SelectedIndex != 0)
+            if (listBoxAdres.SelectedIndex > 0)
                 dr = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)listBoxAdresId.SelectedItem);
             else
                 dr = MainForm.dataSet1.Tables["ADRES"].NewRow();
@@ -130,20 +132,17 @@ namespace FillForm
                     }
                 }
             }
-            // A selected existing address is overwritten in place; only index 0 adds a new row
-            // under the current counter value.
-            if (listBoxAdres.SelectedIndex != 0)
+            // A selected existing address is overwritten in place; index 0 (or no selection) adds
+            // a new row under the current counter value.
+            if (listBoxAdres.SelectedIndex > 0)
             {
 
-                if (MainForm.theInstance.deleteMethod(false, "ADRES", MainForm.theInstance.contentsAdres))
-                {
-                    // When the old file is removed, the new row takes the selected address's id,
-                    // so the table row keeps its key.
-                    row["ID"] = listBoxAdresId.SelectedItem;
-                    id = (int)listBoxAdresId.SelectedItem;
-                    MainForm.idAdres--;
-                }
-                // Find returns null if the id is not in the table, which makes this line throw.
+                // The old file is removed (when it is found), and the new row takes the selected
+                // address's id, so the table row keeps its key.
+                MainForm.theInstance.deleteMethod(false, "ADRES", MainForm.theInstance.contentsAdres);
+                row["ID"] = listBoxAdresId.SelectedItem;
+                id = (int)listBoxAdresId.SelectedItem;
+                MainForm.idAdres--;
                 MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }
             else

@@ -400,6 +400,7 @@ namespace FillForm
             listBoxDover.Name = "listBoxDover";
             listBoxDover.Size = new System.Drawing.Size(646, 179);
             listBoxDover.SelectedIndexChanged += new System.EventHandler(this.listBoxDover_SelectedIndexChanged);
+            FormClosed += delegate { listBoxDover.SelectedIndexChanged -= listBoxDover_SelectedIndexChanged; };
 
             listBoxDover.Items.Clear();
             // The ID list is replaced on each construction while the shared display list is only
@@ -424,13 +425,14 @@ namespace FillForm
             // paired with the string "null", and each later item pairs a name with its row ID.
             listBoxDoverId.SelectedIndex = listBoxDover.SelectedIndex;
             DataRow row = null;
-            if (listBoxDover.SelectedIndex != 0)
+            if (listBoxDover.SelectedIndex > 0)
             {
                 row = MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)listBoxDoverId.SelectedItem);
             }
             else
             {
-                // Index 0 loads a fresh row from NewRow, so the fields show the column defaults.
+                // Index 0 (or no selection) loads a fresh row from NewRow, so the fields show the
+                // column defaults.
                 row = MainForm.dataSet1.Tables["DOVER"].NewRow();
             }
             foreach (Control c2 in Controls)
@@ -462,7 +464,7 @@ namespace FillForm
             MainForm.theInstance.contentsDover = null;
             MainForm.theInstance.contentsDover = Directory.GetFileSystemEntries(MainForm.dover);
             MainForm.currentDover = id;
-            if (listBoxDover.SelectedIndex == 0)
+            if (listBoxDover.SelectedIndex <= 0)
             {
                 // A new entry is listed and chosen, so a further save from this dialog (preview
                 // and print keep it open) edits it instead of adding another.
@@ -510,14 +512,13 @@ namespace FillForm
             }
             // The list text (and the name on the power of attorney) is the full name.
             row["DOVER"] = row["FAMILYORG"].ToString() + " " + row["NAMEORG"].ToString() + " " + row["OTCHORG"].ToString();
-            if (listBoxDover.SelectedIndex != 0)
+            if (listBoxDover.SelectedIndex > 0)
             {
-                if (MainForm.theInstance.deleteMethod(false, "DOVER", MainForm.theInstance.contentsDover))
-                {
-                    row["ID"] = (int)listBoxDoverId.SelectedItem;
-                    id = (int)listBoxDoverId.SelectedItem;
-                    MainForm.idDover--;
-                }
+                // The old file is removed when it is found; the row keeps the chosen ID.
+                MainForm.theInstance.deleteMethod(false, "DOVER", MainForm.theInstance.contentsDover);
+                row["ID"] = (int)listBoxDoverId.SelectedItem;
+                id = (int)listBoxDoverId.SelectedItem;
+                MainForm.idDover--;
                 // Editing overwrites the existing row's values in place.
                 MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }

@@ -258,6 +258,7 @@ namespace FillForm
             }
             // The handler is attached after the refill, so clearing the list does not run it.
             listBoxOrgan.SelectedIndexChanged += new System.EventHandler(this.listBoxOrgan_SelectedIndexChanged);
+            FormClosed += delegate { listBoxOrgan.SelectedIndexChanged -= listBoxOrgan_SelectedIndexChanged; };
         }
 
         /// <summary>
@@ -274,13 +275,13 @@ namespace FillForm
         }
 
         /// <summary>
-        /// Shows the chosen office in the fields; index 0 shows a blank new row.
+        /// Shows the chosen office in the fields; index 0 (or no selection) shows a blank new row.
         /// </summary>
         private void listBoxOrgan_SelectedIndexChanged(object sender, EventArgs e)
         {
             listBoxOrganId.SelectedIndex = listBoxOrgan.SelectedIndex;
             DataRow row = null;
-            if (listBoxOrgan.SelectedIndex != 0)
+            if (listBoxOrgan.SelectedIndex > 0)
                 row = table.Rows.Find((int)listBoxOrganId.SelectedItem);
             else
                 row = table.NewRow();
@@ -307,8 +308,7 @@ namespace FillForm
         #region Сохранить
         /// <summary>
         /// Keeps the fields in ORGAN and in the row's XML file. fillOrgan takes idOrgan for a new
-        /// office and steps it back when an edit removed the old file, so the increment here leaves
-        /// it unchanged then.
+        /// office and steps it back for an edit, so the increment here leaves it unchanged then.
         /// </summary>
         private void save()
         {
@@ -326,16 +326,14 @@ namespace FillForm
                 row[t.Name.Replace("textBox", "")] = t.Text;
             // The list text and the card's field: both lines of the name.
             row["ORGAN"] = (row["NAMEORGAN1"] + " " + row["NAMEORGAN2"]).Trim();
-            if (listBoxOrgan.SelectedIndex != 0)
+            if (listBoxOrgan.SelectedIndex > 0)
             {
-                // When the old file is removed, the row keeps the chosen office's ID and is
-                // overwritten in place.
-                if (MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan))
-                {
-                    row["ID"] = (int)listBoxOrganId.SelectedItem;
-                    id = (int)listBoxOrganId.SelectedItem;
-                    MainForm.idOrgan--;
-                }
+                // The old file is removed when it is found; the row keeps the chosen office's ID
+                // and is overwritten in place.
+                MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan);
+                row["ID"] = (int)listBoxOrganId.SelectedItem;
+                id = (int)listBoxOrganId.SelectedItem;
+                MainForm.idOrgan--;
                 table.Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }
             else

@@ -401,7 +401,7 @@ namespace FillForm
 			// 
 			// textBoxKORP
 			// 
-			textBoxKORP.Location = new System.Drawing.Point(255, 166);
+			textBoxKORP.Location = new System.Drawing.Point(221, 135);
 			textBoxKORP.MaxLength = 5;
 			textBoxKORP.Name = "textBoxKORP";
 			textBoxKORP.Size = new System.Drawing.Size(71, 20);

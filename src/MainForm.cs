@@ -43,6 +43,9 @@ namespace FillForm
 
         public MainForm()
         {
+            // The printed pages give their sizes with a decimal comma (float.Parse("0,254")), so
+            // the program reads numbers in the Russian culture whatever the machine's settings.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ru-RU");
             InitializeComponent();
             theInstance = this;
             dataSet1 = CreateDataset.create(new DataSet());
@@ -200,6 +203,7 @@ namespace FillForm
             previewForm.printPreviewControl1.Document = document;
             previewForm.Text = comboBox1.SelectedItem + " - Просмотр страницы №1";
             previewForm.ShowDialog();
+            previewForm.Dispose();
         }
     }
 }

@@ -22,7 +22,7 @@ namespace FillForm
             // float.Parse uses the current culture, so "3,7" means 3.7 only where the decimal
             // separator is a comma. Under a culture that uses a dot, the comma can be taken as a
             // group separator and the value can become 37, which would change every box size in
-            // this method.
+            // this method; MainForm therefore sets the Russian culture at start.
             kvadratBold(41, x + leftMargin+17f, y+topMargin, float.Parse("3,7"), float.Parse("5"), e);
             
             e.Graphics.DrawString("Имя", font1, Brushes.Black, x + leftMargin, y + 7f + topMargin, new StringFormat());
@@ -269,6 +269,10 @@ namespace FillForm
                 }
 
             }
+            font2.Dispose();
+            font3.Dispose();
+            font4.Dispose();
+            font5.Dispose();
 
         }
         /// <summary>
@@ -335,6 +339,7 @@ namespace FillForm
             Image ft = Image.FromFile("sbr3.gif");
 
             e.Graphics.DrawImage(ft, mm + 51 + leftMargin, mm + 2 + topMargin);
+            ft.Dispose();
             e.Graphics.DrawString("Форма № ПД-4", stb9, Brushes.Black, mm + 51 + 108 + leftMargin, mm + 3 + topMargin, stf);
             e.Graphics.DrawString("Извещение", stb4, Brushes.Black, mm + 24 + leftMargin, mm + 7 + topMargin, stf);
             e.Graphics.DrawString("Кассир", stb4, Brushes.Black, mm + 24 + leftMargin, mm + 52 + topMargin, stf);
@@ -350,6 +355,8 @@ namespace FillForm
             // The last argument picks which half is drawn, 0 for the notice and 1 for the receipt.
             // The receipt is drawn 63 mm lower.
             pd(e, mm, leftMargin, topMargin+63f,1);
+            foreach (IDisposable d in new IDisposable[] { stb, stb1, stb2, stb3, stb4, stb5, stb6, stb7, stb9, stb8, stb10, stf })
+                d.Dispose();
         }
 
         /// <summary>

@@ -68,8 +68,8 @@ namespace FillForm
 				}
 			}
 			// Single.Parse uses the current culture, so sizes written with a comma parse only
-			// where the comma is the decimal separator; elsewhere "7,65" fails or reads as a
-			// different number.
+			// where the comma is the decimal separator (MainForm sets the Russian culture at
+			// start); elsewhere "7,65" fails or reads as a different number.
 			Font myFont = new Font("Microsoft Sans Serif", Single.Parse("7,65"),
 			                       FontStyle.Regular);
 			Font verybigFont = new Font("Microsoft Sans Serif", Single.Parse("4,5"),
@@ -319,6 +319,9 @@ namespace FillForm
 			                    leftMargin, x + 39.5f + topMargin, x + 48 + 121 + leftMargin,
 			                    x + 39.5f + topMargin);
 			#endregion
+			foreach (Font f in new Font[] { myFont, verybigFont, smallballFont, zagolovokFont, xFont, verysmallFont,
+			                                smallFont, sFont, italFont, samsmallFont, sitechkaFont, idiotFont })
+				f.Dispose();
 		}
 	}
 }

@@ -49,8 +49,8 @@ namespace FillForm {
                 // PrintableArea is in hundredths of an inch and the page unit is millimetres, so
                 // the margin is scaled by 0.254; for example, 25 hundredths of an inch become 6.35
                 // mm. float.Parse with "0,254" uses the current culture, so it only gives 0.254
-                // where the comma is the decimal separator; under a period-decimal culture it
-                // throws or returns a different number.
+                // where the comma is the decimal separator, as in the Russian culture that MainForm
+                // sets at start; under a period-decimal culture it would give another number.
                 num = e.PageSettings.PrintableArea.X * float.Parse("0,254");
                 num2 = e.PageSettings.PrintableArea.Y * float.Parse("0,254");
                 // The margin offset is applied only to the first page rendered after preview is
@@ -150,6 +150,8 @@ namespace FillForm {
             e.Graphics.DrawString("дата выдачи доверенности", font5, Brushes.Black, num + 15f, num2 + 195f, StringFormat.GenericDefault);
             e.Graphics.DrawLine(pen, num + 140f, num2 + 195f, num + 191f, num2 + 195f);
             e.Graphics.DrawString("подпись", font5, Brushes.Black, num + 165f, num2 + 195f, StringFormat.GenericDefault);
+            foreach (IDisposable d in new IDisposable[] { font, font2, pen, pen2, font3, font4, font5, font6, font7, format, format2, font8 })
+                d.Dispose();
         }
 
         private void textBoxNameOrg1_TextChanged_1(object sender, EventArgs e) {
@@ -260,6 +262,7 @@ namespace FillForm {
             previewForm.Text = "Разрешение на работу - Просмотр страницы №1";
             previewForm.printPreviewControl1.Zoom = double.Parse("1");
             previewForm.ShowDialog();
+            previewForm.Dispose();
         }
 
         /// <summary>
@@ -418,7 +421,7 @@ namespace FillForm {
             // Splitting on both space and comma removes the commas from the output. Consecutive
             // separators produce empty words, and those still add a space.
             string[] words = str1.Split(new char[] { ' ', ',' });
-            int breakIndex = 0;
+            int breakIndex = -1;
             for (int i = 0; i < words.Length; i++) {
                 // A single split element can never equal " ", so this test never skips anything.
                 if (words[i] != " ") {
@@ -430,9 +433,9 @@ namespace FillForm {
                     }
                 }
             }
-            // breakIndex stays 0 when everything fits in the first field. It also stays 0 when the
-            // very first word overflows, and then both fields are left empty.
-            if (breakIndex != 0) {
+            // breakIndex stays -1 when everything fits in the first field. It is 0 when the very
+            // first word overflows, and then all the text goes to the second field.
+            if (breakIndex != -1) {
                 for (int i = breakIndex; i < words.Length; i++) {
                     if (words[i] != " ") {
                         if ((field2String + " " + words[i]).Length > field2Width) {

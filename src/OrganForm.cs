@@ -128,6 +128,7 @@ namespace FillForm
                 }
             }
             listBoxOrg.SelectedIndexChanged += new System.EventHandler(this.listBoxOrg_SelectedIndexChanged);
+            FormClosed += delegate { listBoxOrg.SelectedIndexChanged -= listBoxOrg_SelectedIndexChanged; };
         }
 
         /// <summary>
@@ -223,6 +224,7 @@ namespace FillForm
                 }
             }
             listBoxOrg.SelectedIndexChanged += new System.EventHandler(this.listBoxOrg_SelectedIndexChanged);
+            FormClosed += delegate { listBoxOrg.SelectedIndexChanged -= listBoxOrg_SelectedIndexChanged; };
 
             // id is assigned after the list is filled, but OrganForm_Load may overwrite it.
             id = id_;
@@ -230,14 +232,15 @@ namespace FillForm
         public static ListBox listBoxOrg = new ListBox();
         public static ListBox listBoxOrgId = new ListBox();
         /// <summary>
-        /// Loads the picked ORG row into the fields. Index 0 clears them. Any other index looks up
-        /// the ID at the same position in listBoxOrgId, so the two lists must stay aligned.
+        /// Loads the picked ORG row into the fields. Index 0 clears them, and no selection shows a
+        /// new row. Any other index looks up the ID at the same position in listBoxOrgId, so the
+        /// two lists must stay aligned.
         /// </summary>
         private void listBoxOrg_SelectedIndexChanged(object sender, EventArgs e)
         {
             listBoxOrgId.SelectedIndex = listBoxOrg.SelectedIndex;
             DataRow row = null;
-            if (listBoxOrg.SelectedIndex != 0)
+            if (listBoxOrg.SelectedIndex > 0)
             {
                 // Rows.Find needs ID as the ORG table's primary key. A missing ID gives null, and
                 // the indexing below then throws.
@@ -537,17 +540,15 @@ namespace FillForm
                 row["ZAKAZ"] = row["FAMILYORG"] + " " + row["NAMEORG"] + " " + row["OTCHORG"];
             }
 
-        if (listBoxOrg.SelectedIndex != 0)
+        if (listBoxOrg.SelectedIndex > 0)
         {
-            // When deleteMethod returns true, the old ID is reused and idORG is stepped back so
-            // the increment in save cancels it. Example: with idORG 10, an edit leaves 10, while a
-            // new record takes ID 10 and leaves 11.
-            if(MainForm.theInstance.deleteMethod(false, "ORG", MainForm.theInstance.contentsOrg))
-            {
-                row["ID"] = (int)listBoxOrgId.SelectedItem;
-                id = (int)listBoxOrgId.SelectedItem;
-                MainForm.idORG--;
-            }
+            // deleteMethod removes the old file when it is found; the old ID is reused and idORG
+            // is stepped back so the increment in save cancels it. Example: with idORG 10, an edit
+            // leaves 10, while a new record takes ID 10 and leaves 11.
+            MainForm.theInstance.deleteMethod(false, "ORG", MainForm.theInstance.contentsOrg);
+            row["ID"] = (int)listBoxOrgId.SelectedItem;
+            id = (int)listBoxOrgId.SelectedItem;
+            MainForm.idORG--;
 
 
             // The existing row's values are copied over in place, so the DataRow object and its

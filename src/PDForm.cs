@@ -271,6 +271,7 @@ namespace FillForm
             listBoxAdres.Name = "listBoxAdres";
             listBoxAdres.Size = new System.Drawing.Size(303, 290);
             listBoxAdres.SelectedIndexChanged += new System.EventHandler(this.listBoxAdres_SelectedIndexChanged);
+            FormClosed += delegate { listBoxAdres.SelectedIndexChanged -= listBoxAdres_SelectedIndexChanged; };
 
             listBoxAdres.Items.Clear();
             // The ID list is replaced on each construction while the shared display list is only
@@ -296,14 +297,14 @@ namespace FillForm
             // with the string "null", and each later item pairs a display name with its row ID.
             listBoxAdresId.SelectedIndex = listBoxAdres.SelectedIndex;
             System.Data.DataRow row = null;
-            if (listBoxAdres.SelectedIndex != 0)
+            if (listBoxAdres.SelectedIndex > 0)
             {
                 row = MainForm.dataSet1.Tables["PD"].Rows.Find((int)listBoxAdresId.SelectedItem);
             }
             else
             {
-                // Index 0 loads a fresh row from NewRow, so the fields show the table's column
-                // defaults.
+                // Index 0 (or no selection) loads a fresh row from NewRow, so the fields show the
+                // table's column defaults.
                 row = MainForm.dataSet1.Tables["PD"].NewRow();
             }
             foreach (Control c2 in Controls)
@@ -322,8 +323,7 @@ namespace FillForm
         {
             fillAdres();
             // The counter is bumped after fillAdres, which read its old value as the new row's ID;
-            // on the edit path fillAdres may already have decremented it, so the net change is
-            // zero.
+            // on the edit path fillAdres has already decremented it, so the net change is zero.
             MainForm.idPD++;
             MainForm.theInstance.contentsPD = null;
             MainForm.theInstance.contentsPD = System.IO.Directory.GetFileSystemEntries(MainForm.pd);
@@ -357,14 +357,13 @@ namespace FillForm
             // The list caption column PD is copied from the payee name, so the list shows the name
             // after a reload.
             row["PD"] = row["NAMEPOL"].ToString();
-            if (listBoxAdres.SelectedIndex != 0)
+            if (listBoxAdres.SelectedIndex > 0)
             {
-                if (MainForm.theInstance.deleteMethod(false, "PD", MainForm.theInstance.contentsPD))
-                {
-                  row["ID"] = (int)listBoxAdresId.SelectedItem;
-                  id = (int)listBoxAdresId.SelectedItem;
-                  MainForm.idPD--;   
-                }
+                // The old file is removed when it is found; the row keeps the selected payee's ID.
+                MainForm.theInstance.deleteMethod(false, "PD", MainForm.theInstance.contentsPD);
+                row["ID"] = (int)listBoxAdresId.SelectedItem;
+                id = (int)listBoxAdresId.SelectedItem;
+                MainForm.idPD--;
                 // Editing overwrites the existing row's values in place, keeping its position in
                 // the table.
                 MainForm.dataSet1.Tables["PD"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;

@@ -413,6 +413,7 @@ namespace FillForm
             }
             // The handler is attached after the refill, so clearing the list does not run it.
             listBoxPreb.SelectedIndexChanged += new System.EventHandler(this.listBoxPreb_SelectedIndexChanged);
+            FormClosed += delegate { listBoxPreb.SelectedIndexChanged -= listBoxPreb_SelectedIndexChanged; };
         }
 
         /// <summary>
@@ -429,13 +430,13 @@ namespace FillForm
         }
 
         /// <summary>
-        /// Shows the chosen address in the fields; index 0 shows a blank new row.
+        /// Shows the chosen address in the fields; index 0 (or no selection) shows a blank new row.
         /// </summary>
         private void listBoxPreb_SelectedIndexChanged(object sender, EventArgs e)
         {
             listBoxPrebId.SelectedIndex = listBoxPreb.SelectedIndex;
             DataRow row = null;
-            if (listBoxPreb.SelectedIndex != 0)
+            if (listBoxPreb.SelectedIndex > 0)
                 row = table.Rows.Find((int)listBoxPrebId.SelectedItem);
             else
                 row = table.NewRow();
@@ -462,8 +463,7 @@ namespace FillForm
         #region Сохранить
         /// <summary>
         /// Keeps the fields in PRIN and in the row's XML file. fillPreb takes idPrin for a new
-        /// address and steps it back when an edit removed the old file, so the increment here leaves
-        /// it unchanged then.
+        /// address and steps it back for an edit, so the increment here leaves it unchanged then.
         /// </summary>
         private void save()
         {
@@ -501,16 +501,14 @@ namespace FillForm
                 row[t.Name.Replace("textBox", "")] = t.Text;
             // The list text and the card's field.
             row["PRIN"] = address(row);
-            if (listBoxPreb.SelectedIndex != 0)
+            if (listBoxPreb.SelectedIndex > 0)
             {
-                // When the old file is removed, the row keeps the chosen address's ID and is
-                // overwritten in place.
-                if (MainForm.theInstance.deleteMethod(false, "PRIN", MainForm.theInstance.contentsPrin))
-                {
-                    row["ID"] = (int)listBoxPrebId.SelectedItem;
-                    id = (int)listBoxPrebId.SelectedItem;
-                    MainForm.idPrin--;
-                }
+                // The old file is removed when it is found; the row keeps the chosen address's ID
+                // and is overwritten in place.
+                MainForm.theInstance.deleteMethod(false, "PRIN", MainForm.theInstance.contentsPrin);
+                row["ID"] = (int)listBoxPrebId.SelectedItem;
+                id = (int)listBoxPrebId.SelectedItem;
+                MainForm.idPrin--;
                 table.Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
             }
             else

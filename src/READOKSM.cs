@@ -3,19 +3,20 @@ using System.Windows.Forms;
 namespace FillForm
 {
     /// <summary>
-    /// Loads reference lists from XML; each child of the root becomes one row, with its fields read
-    /// by child position, not by name.
+    /// Loads reference lists from XML; each child element of the root becomes one row, with its
+    /// fields read by child position, not by name.
     /// </summary>
     class READOKSM
     {
         public static bool readOKSM(DataTable table, string adrXML)
         {
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            int count = table.Rows.Count;
             try
             {
                 doc.Load(adrXML);
                 System.Xml.XmlElement root = doc.DocumentElement;
-                foreach (System.Xml.XmlNode node in root.ChildNodes)
+                foreach (System.Xml.XmlNode node in root.SelectNodes("*"))
                 {
                     DataRow row = table.NewRow();
                     // The first child must hold an integer code; a parse failure or missing child
@@ -30,12 +31,14 @@ namespace FillForm
                     row["ALFA2"] = (node as System.Xml.XmlElement).ChildNodes[3].InnerText;
                     table.Rows.Add(row);
                 }
-                // Rows added before a failure stay in the table; false only says loading stopped
-                // partway.
+                // Rows added before a failure are taken out again, so false means nothing was
+                // loaded.
                 return true;
             }
             catch
             {
+                while (table.Rows.Count > count)
+                    table.Rows.RemoveAt(count);
                 System.Windows.Forms.MessageBox.Show("Файл " + adrXML + " не соответсвует стандартам! Данные не загружены!", "Ошибка");
                 return false;
             }
@@ -46,11 +49,12 @@ namespace FillForm
         public static bool readOKVDTR(DataTable table, string adrXML)
         {
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            int count = table.Rows.Count;
             try
             {
                 doc.Load(adrXML);
                 System.Xml.XmlElement root = doc.DocumentElement;
-                foreach (System.Xml.XmlNode node in root.ChildNodes)
+                foreach (System.Xml.XmlNode node in root.SelectNodes("*"))
                 {
                     DataRow row = table.NewRow();
                     row["KODRF"] = int.Parse((node as System.Xml.XmlElement).ChildNodes[0].InnerText);
@@ -61,6 +65,8 @@ namespace FillForm
             }
             catch
             {
+                while (table.Rows.Count > count)
+                    table.Rows.RemoveAt(count);
                 System.Windows.Forms.MessageBox.Show("Файл " + adrXML + " не соответсвует стандартам! Данные не загружены!", "Ошибка");
                 return false;
             }
@@ -68,11 +74,12 @@ namespace FillForm
         public static bool readKODRF(DataTable table, string adrXML)
         {
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            int count = table.Rows.Count;
             try
             {
                 doc.Load(adrXML);
                 System.Xml.XmlElement root = doc.DocumentElement;
-                foreach (System.Xml.XmlNode node in root.ChildNodes)
+                foreach (System.Xml.XmlNode node in root.SelectNodes("*"))
                 {
                     DataRow row = table.NewRow();
                     row["KODRF"] = int.Parse((node as System.Xml.XmlElement).ChildNodes[0].InnerText);
@@ -83,6 +90,8 @@ namespace FillForm
             }
             catch
             {
+                while (table.Rows.Count > count)
+                    table.Rows.RemoveAt(count);
                 System.Windows.Forms.MessageBox.Show("Файл " + adrXML + " не соответсвует стандартам! Данные не загружены!", "Ошибка");
                 return false;
             }

@@ -32,11 +32,13 @@ namespace FillForm.Tests
         [Fact]
         public void ReferenceFileWithTextCodeIsRefused()
         {
-            File.WriteAllText("bad.xml", "<OKSM><STRANA><KOD>X</KOD><NAME>Y</NAME></STRANA></OKSM>");
+            File.WriteAllText("bad.xml", "<OKSM><STRANA><KOD>98</KOD><NAME>Z</NAME></STRANA><STRANA><KOD>X</KOD><NAME>Y</NAME></STRANA></OKSM>");
+            int count = Table("KODRF").Rows.Count;
             string message = null;
             OnDialog<Form>(f => { message = f.Text; f.Close(); });
             Assert.False(READOKSM.readKODRF(Table("KODRF"), "bad.xml"));
             Assert.NotNull(message);
+            Assert.Equal(count, Table("KODRF").Rows.Count);
         }
     }
 }

@@ -71,6 +71,7 @@ namespace FillForm.Tests
         [Fact]
         public void ArrivalSheetValuesAreSavedWithThePerson()
         {
+            int[] rows = new int[2];
             OnDialog<NewForm>(card =>
             {
                 Type(card, "textBoxFamily", "ПЕТРОВ");
@@ -78,6 +79,7 @@ namespace FillForm.Tests
                 {
                     Type(sheet, "textBoxNAC", "УЗБЕК");
                     Type(sheet, "textBoxSP", "ТАШКЕНТ");
+                    rows = new[] { sheet.textBoxDOM.Top, sheet.textBoxKORP.Top };
                     Click(sheet, "button1");
                 });
                 Click(card, "button62");
@@ -86,6 +88,7 @@ namespace FillForm.Tests
             Click(main, "button1");
             Assert.Equal("УЗБЕК", Table("CHEL").Rows.Find(1)["NAC"]);
             Assert.Equal("ТАШКЕНТ", Table("CHEL").Rows.Find(1)["SP"]);
+            Assert.Equal(rows[0], rows[1]);
         }
 
         [Fact]

@@ -173,13 +173,19 @@ namespace FillForm.Tests
         public void MainWindowPreviewsTheListedPersonAndABlankForm()
         {
             Card(card => { });
-            int[] ink = new int[2];
+            int[] ink = new int[3];
             OnDialog<ProsmotrForm>(preview => { ink[0] = Ink(Render(preview.printPreviewControl1.Document)); preview.Close(); });
             Click(main, "button4");
             OnDialog<ProsmotrForm>(preview => { ink[1] = Ink(Render(preview.printPreviewControl1.Document)); preview.Close(); });
             Click(main, "button5");
             Assert.False(MainForm.prosmotr || MainForm.pusto);
             Assert.True(ink[0] > ink[1]);
+            // On a machine whose culture reads "3,7" as 37 the page keeps its sizes.
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            Start();
+            OnDialog<ProsmotrForm>(preview => { ink[2] = Ink(Render(preview.printPreviewControl1.Document)); preview.Close(); });
+            Click(main, "button5");
+            Assert.Equal(ink[1], ink[2]);
         }
 
         [Fact]
@@ -218,7 +224,7 @@ namespace FillForm.Tests
             NewForm.strsplit("ООО РОМАШКА", 12, 100);
             Assert.Equal("", NewForm.field2String);
             NewForm.strsplit("ГОСУДАРСТВЕННАЯ ПОШЛИНА", 5, 100);
-            Assert.Equal("", NewForm.field1String + NewForm.field2String);
+            Assert.Equal(" ГОСУДАРСТВЕННАЯ ПОШЛИНА", NewForm.field2String);
         }
     }
 }
