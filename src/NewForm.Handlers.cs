@@ -43,16 +43,16 @@ namespace FillForm {
                     row2 = MainForm.dataSet1.Tables["DOVER"].Rows.Find(MainForm.currentDover);
                 }
             }
-            float num = 0;
-            float num2 = 0;
+            float leftMargin = 0;
+            float topMargin = 0;
             if (preview) {
                 // PrintableArea is in hundredths of an inch and the page unit is millimetres, so
                 // the margin is scaled by 0.254; for example, 25 hundredths of an inch become 6.35
                 // mm. float.Parse with "0,254" uses the current culture, so it only gives 0.254
                 // where the comma is the decimal separator, as in the Russian culture that MainForm
                 // sets at start; under a period-decimal culture it would give another number.
-                num = e.PageSettings.PrintableArea.X * float.Parse("0,254");
-                num2 = e.PageSettings.PrintableArea.Y * float.Parse("0,254");
+                leftMargin = e.PageSettings.PrintableArea.X * float.Parse("0,254");
+                topMargin = e.PageSettings.PrintableArea.Y * float.Parse("0,254");
                 // The margin offset is applied only to the first page rendered after preview is
                 // set, then cleared. A second render of the same document, such as a preview
                 // refresh, draws without the offset.
@@ -71,85 +71,82 @@ namespace FillForm {
             format.Alignment = StringAlignment.Near;
             StringFormat format2 = new StringFormat(StringFormatFlags.LineLimit);
             format2.Alignment = StringAlignment.Center;
-            // All content is shifted 10 mm down. Later blocks move num2 further and then move it
-            // back, so each section's Y depends on the running total.
-            num2 += 10f;
+            // All content is shifted 10 mm down. Later blocks move topMargin further and then move
+            // it back, so each section's Y depends on the running total.
+            topMargin += 10f;
             // The text box width is the printable width in mm minus 25 mm and the X offset. Its
             // height is the printable height minus 120 mm. StringFormatFlags.LineLimit drops any
             // line that would be cut off at the bottom instead of showing it partly.
-            RectangleF layoutRectangle = new RectangleF((10f + num), (125f + num2), ((e.PageSettings.PrintableArea.Width * 0.254f) - 25f) - num, ((e.PageSettings.PrintableArea.Height * 0.254f) - 20f) - 100f);
+            RectangleF layoutRectangle = new RectangleF(10f + leftMargin, 125f + topMargin, e.PageSettings.PrintableArea.Width * 0.254f - 25f - leftMargin, e.PageSettings.PrintableArea.Height * 0.254f - 20f - 100f);
             Font font8 = new Font("Microsoft Sans Serif", 25f, FontStyle.Bold);
             // Draws three light-grey stamps across the page, 70 mm apart, starting 6 mm from the
             // left. The inner loop runs once.
             for (int i = 0; i < 3; i++) {
                 for (int j = 0; j < 1; j++) {
-                    e.Graphics.DrawString("DOCPRINT.EXAMPLE", font8, Brushes.LightGray, (float) ((6 + (70 * i)) + num), (float) ((36 + (10 * j)) + num2), StringFormat.GenericDefault);
+                    e.Graphics.DrawString("DOCPRINT.EXAMPLE", font8, Brushes.LightGray, 6 + 70 * i + leftMargin, 36 + 10 * j + topMargin, StringFormat.GenericDefault);
                 }
             }
             e.Graphics.DrawString("     Я ознакомлен(а), что в случае не предоставления сертификата об отсутствии заболевания, вызываемого вирусом иммунодефицита человека (ВИЧ-инфекции) и справки об отсутствии заболевания наркоманией и инфекционных заболеваний, представляющих опасность для окружающих и являющихся основанием для отказа в выдаче либо аннулирования разрешения на работу в Российской Федерации: лепра (болезнь Гансена), туберкулез, сифилис, хламидийная лимфогранулема, шанкроид – выданное разрешение будет аннулировано.\r\n   Доверенность выдана без права передоверия третьим лицам сроком на 1 месяц.", font6, Brushes.Black, layoutRectangle, format);
-            // This rectangle is replaced on the next line before it is used, so it has no effect
-            // on the output.
-            layoutRectangle = new RectangleF((10f + num), (165f + num2), ((e.PageSettings.PrintableArea.Width * 0.254f) - 25f) - num, ((e.PageSettings.PrintableArea.Height * 0.254f) - 20f) - 100f);
-            layoutRectangle = new RectangleF((10f + num), (10f + num2), ((e.PageSettings.PrintableArea.Width * 0.254f) - 25f) - num, ((e.PageSettings.PrintableArea.Height * 0.254f) - 20f) - 100f);
+            layoutRectangle = new RectangleF(10f + leftMargin, 10f + topMargin, e.PageSettings.PrintableArea.Width * 0.254f - 25f - leftMargin, e.PageSettings.PrintableArea.Height * 0.254f - 20f - 100f);
             e.Graphics.DrawString("ДОВЕРЕННОСТЬ \r\n НА ОФОРМЛЕНИЕ РАЗРЕШЕНИЯ НА РАБОТУ", font6, Brushes.Black, layoutRectangle, format2);
-            layoutRectangle = new RectangleF((10f + num), (23f + num2), ((e.PageSettings.PrintableArea.Width * 0.254f) - 25f) - num, ((e.PageSettings.PrintableArea.Height * 0.254f) - 20f) - 100f);
+            layoutRectangle = new RectangleF(10f + leftMargin, 23f + topMargin, e.PageSettings.PrintableArea.Width * 0.254f - 25f - leftMargin, e.PageSettings.PrintableArea.Height * 0.254f - 20f - 100f);
             e.Graphics.DrawString("простая письменная форма \r\n (в соответствии со статьей 183-185 Гражданского кодекса Российской \r\n Федерации)", font5, Brushes.Black, layoutRectangle, format2);
-            e.Graphics.DrawString("     Я, ", font6, Brushes.Black, num + 10f, num2 + 50f, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(pen, num + 23f, num2 + 55f, num + 191f, num2 + 55f);
-            e.Graphics.DrawString(row["FIO"] + ",", font3, Brushes.Black, num + 24f, num2 + 50f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("ФИО иностранного гражданина", font5, Brushes.Black, num + 90f, num2 + 55f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("паспорт ", font6, Brushes.Black, num + 10f, num2 + 60f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("     Я, ", font6, Brushes.Black, leftMargin + 10f, topMargin + 50f, StringFormat.GenericDefault);
+            e.Graphics.DrawLine(pen, leftMargin + 23f, topMargin + 55f, leftMargin + 191f, topMargin + 55f);
+            e.Graphics.DrawString(row["FIO"] + ",", font3, Brushes.Black, leftMargin + 24f, topMargin + 50f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("ФИО иностранного гражданина", font5, Brushes.Black, leftMargin + 90f, topMargin + 55f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("паспорт ", font6, Brushes.Black, leftMargin + 10f, topMargin + 60f, StringFormat.GenericDefault);
             for (int k = 0; k < 3; k++) {
                 for (int m = 0; m < 1; m++) {
-                    e.Graphics.DrawString("DOCPRINT.EXAMPLE", font8, Brushes.LightGray, (float) ((6 + (70 * k)) + num), (float) ((60 + (10 * m)) + num2), StringFormat.GenericDefault);
+                    e.Graphics.DrawString("DOCPRINT.EXAMPLE", font8, Brushes.LightGray, 6 + 70 * k + leftMargin, 60 + 10 * m + topMargin, StringFormat.GenericDefault);
                 }
             }
-            e.Graphics.DrawLine(pen, num + 35f, num2 + 65f, num + 191f, num2 + 65f);
-            e.Graphics.DrawString(row["PASPORTSERIAL"].ToString(), font3, Brushes.Black, num + 35f, num2 + 60f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("серия", font5, Brushes.Black, num + 37f, num2 + 65f, StringFormat.GenericDefault);
-            e.Graphics.DrawString(row["PASPORTNUMBER"].ToString(), font3, Brushes.Black, num + 75f, num2 + 60f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("номер", font5, Brushes.Black, num + 80f, num2 + 65f, StringFormat.GenericDefault);
+            e.Graphics.DrawLine(pen, leftMargin + 35f, topMargin + 65f, leftMargin + 191f, topMargin + 65f);
+            e.Graphics.DrawString(row["PASPORTSERIAL"].ToString(), font3, Brushes.Black, leftMargin + 35f, topMargin + 60f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("серия", font5, Brushes.Black, leftMargin + 37f, topMargin + 65f, StringFormat.GenericDefault);
+            e.Graphics.DrawString(row["PASPORTNUMBER"].ToString(), font3, Brushes.Black, leftMargin + 75f, topMargin + 60f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("номер", font5, Brushes.Black, leftMargin + 80f, topMargin + 65f, StringFormat.GenericDefault);
             // The issue date is printed only when both day and month are filled in, so that a bare
             // "..", or a date with no year, does not appear. The year itself is not checked.
-            if ((row["PASPORTINPUTDIGIT"].ToString() != "") && (row["PASPORTINPUTMON"].ToString() != "")) {
-                e.Graphics.DrawString(row["PASPORTINPUTDIGIT"] + "." + row["PASPORTINPUTMON"] + "." + row["PASPORTINPUTYAR"], font3, Brushes.Black, num + 130f, num2 + 60f, StringFormat.GenericDefault);
+            if (row["PASPORTINPUTDIGIT"].ToString() != "" && row["PASPORTINPUTMON"].ToString() != "") {
+                e.Graphics.DrawString(row["PASPORTINPUTDIGIT"] + "." + row["PASPORTINPUTMON"] + "." + row["PASPORTINPUTYAR"], font3, Brushes.Black, leftMargin + 130f, topMargin + 60f, StringFormat.GenericDefault);
             }
-            e.Graphics.DrawString("дата выдачи", font5, Brushes.Black, num + 130f, num2 + 65f, StringFormat.GenericDefault);
-            layoutRectangle = new RectangleF((10f + num), (70f + num2), ((e.PageSettings.PrintableArea.Width * 0.254f) - 25f) - num, ((e.PageSettings.PrintableArea.Height * 0.254f) - 20f) - 100f);
+            e.Graphics.DrawString("дата выдачи", font5, Brushes.Black, leftMargin + 130f, topMargin + 65f, StringFormat.GenericDefault);
+            layoutRectangle = new RectangleF(10f + leftMargin, 70f + topMargin, e.PageSettings.PrintableArea.Width * 0.254f - 25f - leftMargin, e.PageSettings.PrintableArea.Height * 0.254f - 20f - 100f);
             e.Graphics.DrawString("доверяю представлять мои интересы в ФМС России в отношении сдачи документов на оформление разрешения на работу и последующего его получения\r\n", font6, Brushes.Black, layoutRectangle, format);
             // From here on, the representative block sits 5 mm lower than the fixed offsets would
             // suggest.
-            num2 += 5f;
-            e.Graphics.DrawLine(pen, (10f + num), (num2 + 88f), num + 191f, num2 + 88f);
-            e.Graphics.DrawString(row2["DOVER"].ToString(), font3, Brushes.Black, num + 11f, num2 + 83f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("ФИО", font5, Brushes.Black, num + 90f, num2 + 88f, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(pen, (10f + num), (num2 + 097f), num + 191f, num2 + 097f);
-            e.Graphics.DrawString(row2["ADRES"].ToString(), font4, Brushes.Black, num + 11f, num2 + 93f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("адрес регистрации", font5, Brushes.Black, num + 95f, num2 + 97f, StringFormat.GenericDefault);
+            topMargin += 5f;
+            e.Graphics.DrawLine(pen, 10f + leftMargin, topMargin + 88f, leftMargin + 191f, topMargin + 88f);
+            e.Graphics.DrawString(row2["DOVER"].ToString(), font3, Brushes.Black, leftMargin + 11f, topMargin + 83f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("ФИО", font5, Brushes.Black, leftMargin + 90f, topMargin + 88f, StringFormat.GenericDefault);
+            e.Graphics.DrawLine(pen, 10f + leftMargin, topMargin + 97f, leftMargin + 191f, topMargin + 97f);
+            e.Graphics.DrawString(row2["ADRES"].ToString(), font4, Brushes.Black, leftMargin + 11f, topMargin + 93f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("адрес регистрации", font5, Brushes.Black, leftMargin + 95f, topMargin + 97f, StringFormat.GenericDefault);
             // This adds 42 mm so the representative's passport lines can reuse the same 60/65
             // offsets as the foreigner's. The 42 mm is taken off again before the signature line.
-            num2 = (num2 + 32f) + 10f;
-            e.Graphics.DrawString("паспорт ", font6, Brushes.Black, num + 10f, num2 + 60f, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(pen, num + 35f, num2 + 65f, num + 191f, num2 + 65f);
-            e.Graphics.DrawString(row2["pasportserialorg"].ToString(), font3, Brushes.Black, num + 37f, num2 + 60f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("серия", font5, Brushes.Black, num + 37f, num2 + 65f, StringFormat.GenericDefault);
-            e.Graphics.DrawString(row2["pasportnumberorg"].ToString(), font3, Brushes.Black, num + 75f, num2 + 60f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("номер", font5, Brushes.Black, num + 80f, num2 + 65f, StringFormat.GenericDefault);
-            if ((row2["PASPORTINPUTDIGITORG"].ToString() != "") && (row2["PASPORTINPUTMONORG"].ToString() != "")) {
-                e.Graphics.DrawString(row2["PASPORTINPUTDIGITORG"] + "." + row2["PASPORTINPUTMONORG"] + "." + row2["PASPORTINPUTYARORG"], font3, Brushes.Black, num + 130f, num2 + 60f, StringFormat.GenericDefault);
+            topMargin = topMargin + 32f + 10f;
+            e.Graphics.DrawString("паспорт ", font6, Brushes.Black, leftMargin + 10f, topMargin + 60f, StringFormat.GenericDefault);
+            e.Graphics.DrawLine(pen, leftMargin + 35f, topMargin + 65f, leftMargin + 191f, topMargin + 65f);
+            e.Graphics.DrawString(row2["pasportserialorg"].ToString(), font3, Brushes.Black, leftMargin + 37f, topMargin + 60f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("серия", font5, Brushes.Black, leftMargin + 37f, topMargin + 65f, StringFormat.GenericDefault);
+            e.Graphics.DrawString(row2["pasportnumberorg"].ToString(), font3, Brushes.Black, leftMargin + 75f, topMargin + 60f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("номер", font5, Brushes.Black, leftMargin + 80f, topMargin + 65f, StringFormat.GenericDefault);
+            if (row2["PASPORTINPUTDIGITORG"].ToString() != "" && row2["PASPORTINPUTMONORG"].ToString() != "") {
+                e.Graphics.DrawString(row2["PASPORTINPUTDIGITORG"] + "." + row2["PASPORTINPUTMONORG"] + "." + row2["PASPORTINPUTYARORG"], font3, Brushes.Black, leftMargin + 130f, topMargin + 60f, StringFormat.GenericDefault);
             }
-            e.Graphics.DrawString("дата выдачи", font5, Brushes.Black, num + 130f, num2 + 65f, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(pen, (10f + num), (num2 + 75f), num + 191f, num2 + 75f);
-            e.Graphics.DrawString(row2["vydan1"].ToString(), font4, Brushes.Black, num + 11f, num2 + 71f, StringFormat.GenericDefault);
-            e.Graphics.DrawString("кем выдан", font5, Brushes.Black, num + 90f, num2 + 75f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("дата выдачи", font5, Brushes.Black, leftMargin + 130f, topMargin + 65f, StringFormat.GenericDefault);
+            e.Graphics.DrawLine(pen, 10f + leftMargin, topMargin + 75f, leftMargin + 191f, topMargin + 75f);
+            e.Graphics.DrawString(row2["vydan1"].ToString(), font4, Brushes.Black, leftMargin + 11f, topMargin + 71f, StringFormat.GenericDefault);
+            e.Graphics.DrawString("кем выдан", font5, Brushes.Black, leftMargin + 90f, topMargin + 75f, StringFormat.GenericDefault);
             // These two steps undo the +32 and +10 above. The net offset for the signature row is
             // 15 mm (10 + 5).
-            num2 = num2 - 32f;
-            num2 -= 10f;
-            e.Graphics.DrawLine(pen, (10f + num), (num2 + 195f), num + 75f, num2 + 195f);
-            e.Graphics.DrawString("дата выдачи доверенности", font5, Brushes.Black, num + 15f, num2 + 195f, StringFormat.GenericDefault);
-            e.Graphics.DrawLine(pen, num + 140f, num2 + 195f, num + 191f, num2 + 195f);
-            e.Graphics.DrawString("подпись", font5, Brushes.Black, num + 165f, num2 + 195f, StringFormat.GenericDefault);
+            topMargin = topMargin - 32f;
+            topMargin -= 10f;
+            e.Graphics.DrawLine(pen, 10f + leftMargin, topMargin + 195f, leftMargin + 75f, topMargin + 195f);
+            e.Graphics.DrawString("дата выдачи доверенности", font5, Brushes.Black, leftMargin + 15f, topMargin + 195f, StringFormat.GenericDefault);
+            e.Graphics.DrawLine(pen, leftMargin + 140f, topMargin + 195f, leftMargin + 191f, topMargin + 195f);
+            e.Graphics.DrawString("подпись", font5, Brushes.Black, leftMargin + 165f, topMargin + 195f, StringFormat.GenericDefault);
             foreach (IDisposable d in new IDisposable[] { font, font2, pen, pen2, font3, font4, font5, font6, font7, format, format2, font8 })
                 d.Dispose();
         }
@@ -537,8 +534,8 @@ namespace FillForm {
                     // The exact type check skips any TextBox subclass.
                     if (control.GetType() == typeof(TextBox)) {
                         for (int i = 0; i < 27; i++) {
-                            if (((TextBox) control).Name.Equals("textBox" + listBufName[i])) {
-                                ((TextBox) control).Text = listBuf[i];
+                            if (control.Name.Equals("textBox" + listBufName[i])) {
+                                control.Text = listBuf[i];
                                 break;
                             }
                         }
@@ -551,8 +548,8 @@ namespace FillForm {
                     foreach (Control control in container.Controls) {
                         if (control.GetType() == typeof(TextBox)) {
                             for (int i = 0; i < 27; i++) {
-                                if (((TextBox) control).Name.Equals("textBox" + listBufName[i])) {
-                                    listBuf[i] = ((TextBox) control).Text;
+                                if (control.Name.Equals("textBox" + listBufName[i])) {
+                                    listBuf[i] = control.Text;
                                     break;
                                 }
                             }
