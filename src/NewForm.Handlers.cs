@@ -533,7 +533,7 @@ namespace FillForm {
                 foreach (Control control in container.Controls) {
                     // The exact type check skips any TextBox subclass.
                     if (control.GetType() == typeof(TextBox)) {
-                        for (int i = 0; i < 27; i++) {
+                        for (int i = 0; i < listBuf.Length; i++) {
                             if (control.Name.Equals("textBox" + listBufName[i])) {
                                 control.Text = listBuf[i];
                                 break;
@@ -547,7 +547,7 @@ namespace FillForm {
                 foreach (Control container in form.Controls) {
                     foreach (Control control in container.Controls) {
                         if (control.GetType() == typeof(TextBox)) {
-                            for (int i = 0; i < 27; i++) {
+                            for (int i = 0; i < listBuf.Length; i++) {
                                 if (control.Name.Equals("textBox" + listBufName[i])) {
                                     listBuf[i] = control.Text;
                                     break;

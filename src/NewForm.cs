@@ -662,7 +662,7 @@ namespace FillForm
             foreach (ComboBox combo in y)
                 combo.Items.AddRange(obj);
             comboBoxSEX.Items.AddRange(new object[] { "мужской", "женский" });
-            for (int i = 0; i < 27; i++)
+            for (int i = 0; i < listBuf.Length; i++)
                 listBuf[i] = "";
             saved = false;
             razradresId = razrorgId = fmsrazrID = plataId = prebId = zakazId = prinId = adresId = organFNSId = 0;
@@ -739,7 +739,7 @@ namespace FillForm
                 comboBoxSEX.SelectedIndex = 1;
             radioButtonVis.Checked = row["Vis"].Equals(true);
             radioButtonBVis.Checked = row["BVis"].Equals(true);
-            for (int i = 0; i < 27; i++)
+            for (int i = 0; i < listBuf.Length; i++)
                 listBuf[i] = row[listBufName[i]].ToString();
             razradresId = idOf(row, "RAZRADRES_ID");
             razrorgId = idOf(row, "RAZRORG_ID");
@@ -785,7 +785,7 @@ namespace FillForm
             row["SEX_FAM"] = comboBoxSEX.SelectedIndex == 1;
             row["Vis"] = radioButtonVis.Checked;
             row["BVis"] = radioButtonBVis.Checked;
-            for (int i = 0; i < 27; i++)
+            for (int i = 0; i < listBuf.Length; i++)
                 row[listBufName[i]] = listBuf[i];
             row["FIO"] = textBoxFamily.Text + " " + textBoxName.Text + " " + textBoxOtch.Text;
             row["RAZRADRES_ID"] = razradresId;
