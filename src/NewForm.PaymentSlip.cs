@@ -17,10 +17,7 @@ namespace FillForm
 		public static void pd(PrintPageEventArgs e, int x, float leftMargin, float topMargin,
 		                      int type)
 		{
-			MainForm.dataSet1.Tables["ORG"].NewRow();
 			DataRow rowCHEL = MainForm.dataSet1.Tables["CHEL"].NewRow();
-			MainForm.dataSet1.Tables["PRIN"].NewRow();
-			MainForm.dataSet1.Tables["ORGAN"].NewRow();
 			DataRow rowPD = MainForm.dataSet1.Tables["PD"].NewRow();
 			DataRow rowPlata = MainForm.dataSet1.Tables["PLATA"].NewRow();
 			// When pusto is true no lookup runs and rowPD, rowPlata and rowCHEL stay new detached
@@ -31,11 +28,7 @@ namespace FillForm
 						// The person row is looked up by idCHEL minus one, so idCHEL must be one
 						// past the key of the row to print.
 						rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.idCHEL - 1);
-						MainForm.dataSet1.Tables["ORG"].Rows.Find(zakazId);
-						MainForm.dataSet1.Tables["PRIN"].Rows.Find(prebId);
-						
 						rowPlata = MainForm.dataSet1.Tables["PLATA"].Rows.Find(plataId);
-						MainForm.dataSet1.Tables["ORGAN"].Rows.Find(organFNSId);
 						// Rows.Find returns null when the key is absent, and the first field read
 						// from rowPD would then throw.
 						rowPD = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD);
@@ -47,23 +40,12 @@ namespace FillForm
 							// CurrentRow is null and this throws.
 							rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
 						}
-						MainForm.dataSet1.Tables["ORG"].Rows.Find(zakazId);
-						
-						MainForm.dataSet1.Tables["PRIN"].Rows.Find(prebId);
 						rowPlata = MainForm.dataSet1.Tables["PLATA"].Rows.Find(plataId);
-						
-						MainForm.dataSet1.Tables["ORGAN"].Rows.Find(organFNSId);
 						rowPD = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD);
 					}
 				} else {
 					rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
-					MainForm.dataSet1.Tables["ORG"].Rows.Find((int)rowCHEL["ZAKAZ_ID"]);
-					MainForm.dataSet1.Tables["ORGAN"].Rows.Find((int)rowCHEL["ORGANFNS_ID"]);
-					
-					MainForm.dataSet1.Tables["PRIN"].Rows.Find((int)rowCHEL["PREB_ID"]);
-					
 					rowPlata = MainForm.dataSet1.Tables["PLATA"].Rows.Find((int)rowCHEL["PLATA_ID"]);
-					
 					rowPD = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD);
 				}
 			}
@@ -129,8 +111,7 @@ namespace FillForm
 			if (type == 1) {
 				topMargin += 2;
 			}
-			string[] arrINN = null;
-			arrINN = strFiil(rowPD["INNPOL"].ToString());
+			string[] arrINN = strFiil(rowPD["INNPOL"].ToString());
 			// Characters are written before the grid of cells is drawn over them; both use the
 			// same x offset so each character sits in its cell.
 			writeAlfavitPD(x + 51, x + 12.5f, arrINN, leftMargin, topMargin, e);

@@ -324,9 +324,6 @@ namespace FillForm
             
            
 
-            // This rectangle is not drawn by the shown code.
-            RectangleF s = new RectangleF(10 + leftMargin, 10 + topMargin, 115, 135);
-
             // The outer frame is 173 × 140 mm starting at (10, 10) mm. The vertical line at 58 mm
             // separates the label column, and the horizontal line at 73 mm splits the notice from
             // the receipt.
