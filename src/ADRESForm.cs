@@ -81,16 +81,16 @@ namespace FillForm
             listBoxAdresId.SelectedIndex = listBoxAdres.SelectedIndex;
             DataRow dr = null;
             if (listBoxAdres.SelectedIndex > 0)
-                dr = MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)listBoxAdresId.SelectedItem);
+                dr = MainForm.dataSet1.Tables["ADRES"].Rows.Find(listBoxAdresId.SelectedItem);
             else
                 dr = MainForm.dataSet1.Tables["ADRES"].NewRow();
             foreach(Control c in Controls)
             {
                 // Only a text box whose name without the "textBox" prefix is ADRES is filled,
                 // taking the column of that name.
-                if (c.GetType() == typeof(TextBox) && (c as TextBox).Name.Replace("textBox","").ToUpper().Equals("ADRES"))
+                if (c.GetType() == typeof(TextBox) && c.Name.Replace("textBox","").ToUpper().Equals("ADRES"))
                 {
-                    (c as TextBox).Text = dr[(c as TextBox).Name.Replace("textBox", "")].ToString();
+                    c.Text = dr[c.Name.Replace("textBox", "")].ToString();
                 }
             }
         }
@@ -125,9 +125,9 @@ namespace FillForm
                 {
                     for (int i = 0; i < row.ItemArray.Length; i++)
                     {
-                        if (MainForm.dataSet1.Tables["ADRES"].Columns[i].ColumnName.Equals((table as TextBox).Name.Replace("textBox", "").ToUpper()))
+                        if (MainForm.dataSet1.Tables["ADRES"].Columns[i].ColumnName.Equals(table.Name.Replace("textBox", "").ToUpper()))
                         {
-                            row[i] = (table as TextBox).Text;
+                            row[i] = table.Text;
                         }
                     }
                 }
@@ -143,7 +143,7 @@ namespace FillForm
                 row["ID"] = listBoxAdresId.SelectedItem;
                 id = (int)listBoxAdresId.SelectedItem;
                 MainForm.idAdres--;
-                MainForm.dataSet1.Tables["ADRES"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                MainForm.dataSet1.Tables["ADRES"].Rows.Find(row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {
@@ -178,9 +178,9 @@ namespace FillForm
                     {
                         // An empty ADRES_ID means the person has no address yet, so id 0 is used;
                         // ID 0 rows are never listed, so nothing is matched.
-                        if (MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ADRES_ID"].ToString() != "")
+                        if (MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ADRES_ID"].ToString() != "")
                         {
-                            id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ADRES_ID"].ToString());
+                            id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ADRES_ID"].ToString());
                         }
                         else
                         {
@@ -195,9 +195,9 @@ namespace FillForm
                 else if (!NewForm.clickAdr)
                 {
                     // Same lookup as above, using RAZRADRES_ID when razr is set.
-                    if (MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRADRES_ID"].ToString() != "")
+                    if (MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRADRES_ID"].ToString() != "")
                     {
-                        id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRADRES_ID"].ToString());
+                        id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRADRES_ID"].ToString());
                     }
                     else
                     {

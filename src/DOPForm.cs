@@ -427,7 +427,7 @@ namespace FillForm
             DataRow row = null;
             if (listBoxDover.SelectedIndex > 0)
             {
-                row = MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)listBoxDoverId.SelectedItem);
+                row = MainForm.dataSet1.Tables["DOVER"].Rows.Find(listBoxDoverId.SelectedItem);
             }
             else
             {
@@ -441,11 +441,11 @@ namespace FillForm
                 {
                     if (c.GetType() == typeof(TextBox))
                     {
-                        ((TextBox)c).Text = row[((TextBox)c).Name.Replace("textBox", "")].ToString();
+                        c.Text = row[c.Name.Replace("textBox", "")].ToString();
                     }
                     else if (c.GetType() == typeof(ComboBox))
                     {
-                        ((ComboBox)c).SelectedItem = row[((ComboBox)c).Name.Replace("comboBox", "")].ToString();
+                        ((ComboBox)c).SelectedItem = row[c.Name.Replace("comboBox", "")].ToString();
                     }
                 }
             }
@@ -489,9 +489,9 @@ namespace FillForm
                     {
                         for (int i = 0; i < row.ItemArray.Length; i++)
                         {
-                            if (MainForm.dataSet1.Tables["DOVER"].Columns[i].ColumnName.Equals(((TextBox)c).Name.Replace("textBox", "")))
+                            if (MainForm.dataSet1.Tables["DOVER"].Columns[i].ColumnName.Equals(c.Name.Replace("textBox", "")))
                             {
-                                row[i] = ((TextBox)c).Text;
+                                row[i] = c.Text;
                             }
                         }
                     }
@@ -501,7 +501,7 @@ namespace FillForm
                         {
                             // An unset combo box leaves the column at its NewRow default, as in
                             // OrganForm.
-                            if (MainForm.dataSet1.Tables["DOVER"].Columns[i].ColumnName.Equals(((ComboBox)c).Name.Replace("comboBox", ""))
+                            if (MainForm.dataSet1.Tables["DOVER"].Columns[i].ColumnName.Equals(c.Name.Replace("comboBox", ""))
                                 && ((ComboBox)c).SelectedItem != null)
                             {
                                 row[i] = ((ComboBox)c).SelectedItem.ToString();
@@ -520,7 +520,7 @@ namespace FillForm
                 id = (int)listBoxDoverId.SelectedItem;
                 MainForm.idDover--;
                 // Editing overwrites the existing row's values in place.
-                MainForm.dataSet1.Tables["DOVER"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                MainForm.dataSet1.Tables["DOVER"].Rows.Find(row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {

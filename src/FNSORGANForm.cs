@@ -282,7 +282,7 @@ namespace FillForm
             listBoxOrganId.SelectedIndex = listBoxOrgan.SelectedIndex;
             DataRow row = null;
             if (listBoxOrgan.SelectedIndex > 0)
-                row = table.Rows.Find((int)listBoxOrganId.SelectedItem);
+                row = table.Rows.Find(listBoxOrganId.SelectedItem);
             else
                 row = table.NewRow();
             foreach (TextBox t in fields())
@@ -334,7 +334,7 @@ namespace FillForm
                 row["ID"] = (int)listBoxOrganId.SelectedItem;
                 id = (int)listBoxOrganId.SelectedItem;
                 MainForm.idOrgan--;
-                table.Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                table.Rows.Find(row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {
@@ -394,7 +394,7 @@ namespace FillForm
                 if (!NewForm.clickFMSR)
                 {
                     string value = MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                        (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["FMSRAZR_ID"].ToString();
+                        MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["FMSRAZR_ID"].ToString();
                     id = value != "" ? int.Parse(value) : 0;
                 }
                 else

@@ -38,13 +38,13 @@ namespace FillForm
 						} else {
 							// Reads the key from the grid's current row; with no row selected
 							// CurrentRow is null and this throws.
-							rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
+							rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
 						}
 						rowPlata = MainForm.dataSet1.Tables["PLATA"].Rows.Find(plataId);
 						rowPD = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD);
 					}
 				} else {
-					rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
+					rowCHEL = MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value);
 					rowPlata = MainForm.dataSet1.Tables["PLATA"].Rows.Find((int)rowCHEL["PLATA_ID"]);
 					rowPD = MainForm.dataSet1.Tables["PD"].Rows.Find(MainForm.currentPD);
 				}

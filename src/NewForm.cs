@@ -668,7 +668,7 @@ namespace FillForm
             razradresId = razrorgId = fmsrazrID = plataId = prebId = zakazId = prinId = adresId = organFNSId = 0;
             clickAdr = clickRazr = clickFMSR = clickPlata = clickPR = clickP = clickZ = clickA = false;
             if (MainForm.redact || MainForm.copy)
-                load(MainForm.dataSet1.Tables["CHEL"].Rows.Find((int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value));
+                load(MainForm.dataSet1.Tables["CHEL"].Rows.Find(MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value));
             razradres = razradresId != 0;
             razr = razrorgId != 0;
             fmsrazr = fmsrazrID != 0;

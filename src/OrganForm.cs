@@ -244,7 +244,7 @@ namespace FillForm
             {
                 // Rows.Find needs ID as the ORG table's primary key. A missing ID gives null, and
                 // the indexing below then throws.
-                row = MainForm.dataSet1.Tables["ORG"].Rows.Find((int)listBoxOrgId.SelectedItem);
+                row = MainForm.dataSet1.Tables["ORG"].Rows.Find(listBoxOrgId.SelectedItem);
             }
             else
             {
@@ -266,11 +266,11 @@ namespace FillForm
                         {
                             if (listBoxOrg.SelectedIndex == 0)
                             {
-                                (e1 as TextBox).Text = "";
+                                e1.Text = "";
                             }
                             else
                             {
-                                (e1 as TextBox).Text = row[(e1 as TextBox).Name.Replace("textBox", "")].ToString();
+                                e1.Text = row[e1.Name.Replace("textBox", "")].ToString();
                             }
                         }
                         else if (e1.GetType() == typeof(ComboBox))
@@ -281,7 +281,7 @@ namespace FillForm
                             }
                             else
                             {
-                                (e1 as ComboBox).SelectedItem = row[(e1 as ComboBox).Name.Replace("comboBox", "")].ToString();
+                                (e1 as ComboBox).SelectedItem = row[e1.Name.Replace("comboBox", "")].ToString();
                             }
                         }
                         
@@ -292,11 +292,11 @@ namespace FillForm
                         {
                             if (box.GetType() == typeof(TextBox))
                             {
-                                (box as TextBox).Text = row[(box as TextBox).Name.Replace("textBox", "")].ToString();
+                                box.Text = row[box.Name.Replace("textBox", "")].ToString();
                             }
                             else if (box.GetType() == typeof(ComboBox))
                             {
-                                (box as ComboBox).SelectedItem = row[(box as ComboBox).Name.Replace("comboBox", "")].ToString();
+                                (box as ComboBox).SelectedItem = row[box.Name.Replace("comboBox", "")].ToString();
                             }
                         }
                     }
@@ -340,10 +340,10 @@ namespace FillForm
                     if(NewForm.clickP == false)
                     {
                         if (MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                            (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PRIN_ID"].ToString() != "")
+                            MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PRIN_ID"].ToString() != "")
                         {
                             id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                            (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PRIN_ID"].ToString());
+                            MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PRIN_ID"].ToString());
                         }
                         else
                         {
@@ -360,10 +360,10 @@ namespace FillForm
                     if (NewForm.clickRazr == false)
                     {
                         if (MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                            (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRORG_ID"].ToString() != "")
+                            MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRORG_ID"].ToString() != "")
                         {
                             id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                                (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRORG_ID"].ToString());
+                                MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["RAZRORG_ID"].ToString());
                         }
                         else
                         {
@@ -380,10 +380,10 @@ namespace FillForm
                     if (NewForm.clickZ == false)
                     {
                         if (MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                            (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ZAKAZ_ID"].ToString() != "")
+                            MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ZAKAZ_ID"].ToString() != "")
                         {
                             id = int.Parse(MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                            (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ZAKAZ_ID"].ToString());
+                            MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["ZAKAZ_ID"].ToString());
                         }
                         else
                         {
@@ -474,9 +474,9 @@ namespace FillForm
                         {
                             for (int i = 0; i < row.ItemArray.Length; i++)
                             {
-                                if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals((e as TextBox).Name.Replace("textBox", "").ToUpper()))
+                                if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(e.Name.Replace("textBox", "").ToUpper()))
                                 {
-                                    row[i] = (e as TextBox).Text;
+                                    row[i] = e.Text;
                                 }
                             }
                         }
@@ -484,7 +484,7 @@ namespace FillForm
                         {
                             for (int i = 0; i < row.ItemArray.Length; i++)
                             {
-                                if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals((e as ComboBox).Name.Replace("comboBox", "").ToUpper()))
+                                if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(e.Name.Replace("comboBox", "").ToUpper()))
                                 {
                                     // An unset combo box leaves the column at its NewRow default
                                     // instead of storing "".
@@ -502,9 +502,9 @@ namespace FillForm
                             {
                                 for (int i = 0; i < row.ItemArray.Length; i++)
                                 {
-                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals((cheldate as TextBox).Name.Replace("textBox", "").ToUpper()))
+                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(cheldate.Name.Replace("textBox", "").ToUpper()))
                                     {
-                                        row[i] = (cheldate as TextBox).Text;
+                                        row[i] = cheldate.Text;
                                     }
                                 }
                             }
@@ -512,7 +512,7 @@ namespace FillForm
                             {
                                 for (int i = 0; i < row.ItemArray.Length; i++)
                                 {
-                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals((cheldate as ComboBox).Name.Replace("comboBox", "").ToUpper()))
+                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(cheldate.Name.Replace("comboBox", "").ToUpper()))
                                     {
                                         if ((cheldate as ComboBox).SelectedItem != null)
                                         {
@@ -553,7 +553,7 @@ namespace FillForm
 
             // The existing row's values are copied over in place, so the DataRow object and its
             // key stay the same.
-            MainForm.dataSet1.Tables["ORG"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+            MainForm.dataSet1.Tables["ORG"].Rows.Find(row["ID"]).ItemArray = row.ItemArray;
         }
         else
         {

@@ -299,7 +299,7 @@ namespace FillForm
             System.Data.DataRow row = null;
             if (listBoxAdres.SelectedIndex > 0)
             {
-                row = MainForm.dataSet1.Tables["PD"].Rows.Find((int)listBoxAdresId.SelectedItem);
+                row = MainForm.dataSet1.Tables["PD"].Rows.Find(listBoxAdresId.SelectedItem);
             }
             else
             {
@@ -313,7 +313,7 @@ namespace FillForm
                 {
                     if (c.GetType() == typeof(TextBox))
                     {
-                        ((TextBox)c).Text = row[((TextBox)c).Name.Replace("textBox", "")].ToString();
+                        c.Text = row[c.Name.Replace("textBox", "")].ToString();
                     }
                 }
             }
@@ -346,9 +346,9 @@ namespace FillForm
                         {
                             // The column name is compared after upper-casing the stripped control
                             // name, so the column names are expected in upper case.
-                            if (MainForm.dataSet1.Tables["PD"].Columns[i].ColumnName.Equals(((TextBox)c).Name.Replace("textBox", "").ToUpper()))
+                            if (MainForm.dataSet1.Tables["PD"].Columns[i].ColumnName.Equals(c.Name.Replace("textBox", "").ToUpper()))
                             {
-                                row[i] = ((TextBox)c).Text;
+                                row[i] = c.Text;
                             }
                         }
                     }
@@ -366,7 +366,7 @@ namespace FillForm
                 MainForm.idPD--;
                 // Editing overwrites the existing row's values in place, keeping its position in
                 // the table.
-                MainForm.dataSet1.Tables["PD"].Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                MainForm.dataSet1.Tables["PD"].Rows.Find(row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {

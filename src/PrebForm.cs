@@ -437,7 +437,7 @@ namespace FillForm
             listBoxPrebId.SelectedIndex = listBoxPreb.SelectedIndex;
             DataRow row = null;
             if (listBoxPreb.SelectedIndex > 0)
-                row = table.Rows.Find((int)listBoxPrebId.SelectedItem);
+                row = table.Rows.Find(listBoxPrebId.SelectedItem);
             else
                 row = table.NewRow();
             foreach (TextBox t in fields())
@@ -509,7 +509,7 @@ namespace FillForm
                 row["ID"] = (int)listBoxPrebId.SelectedItem;
                 id = (int)listBoxPrebId.SelectedItem;
                 MainForm.idPrin--;
-                table.Rows.Find((int)row["ID"]).ItemArray = row.ItemArray;
+                table.Rows.Find(row["ID"]).ItemArray = row.ItemArray;
             }
             else
             {
@@ -560,7 +560,7 @@ namespace FillForm
                 if (!NewForm.clickPR)
                 {
                     string value = MainForm.dataSet1.Tables["CHEL"].Rows.Find(
-                        (int)MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PREB_ID"].ToString();
+                        MainForm.theInstance.dataGridView1.CurrentRow.Cells["ID"].Value)["PREB_ID"].ToString();
                     id = value != "" ? int.Parse(value) : 0;
                 }
                 else
