@@ -119,15 +119,15 @@ namespace FillForm
         {
             DataRow row = MainForm.dataSet1.Tables["ADRES"].NewRow();
             row["ID"] = MainForm.idAdres;
-            foreach (Control table in this.Controls)
+            foreach (Control c in this.Controls)
             {
-                if (table.GetType() == typeof(TextBox))
+                if (c.GetType() == typeof(TextBox))
                 {
                     for (int i = 0; i < row.ItemArray.Length; i++)
                     {
-                        if (MainForm.dataSet1.Tables["ADRES"].Columns[i].ColumnName.Equals(table.Name.Replace("textBox", "").ToUpper()))
+                        if (MainForm.dataSet1.Tables["ADRES"].Columns[i].ColumnName.Equals(c.Name.Replace("textBox", "").ToUpper()))
                         {
-                            row[i] = table.Text;
+                            row[i] = c.Text;
                         }
                     }
                 }

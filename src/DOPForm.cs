@@ -516,7 +516,7 @@ namespace FillForm
             {
                 // The old file is removed when it is found; the row keeps the chosen ID.
                 MainForm.theInstance.deleteMethod(false, "DOVER", MainForm.theInstance.contentsDover);
-                row["ID"] = (int)listBoxDoverId.SelectedItem;
+                row["ID"] = listBoxDoverId.SelectedItem;
                 id = (int)listBoxDoverId.SelectedItem;
                 MainForm.idDover--;
                 // Editing overwrites the existing row's values in place.

@@ -331,7 +331,7 @@ namespace FillForm
                 // The old file is removed when it is found; the row keeps the chosen office's ID
                 // and is overwritten in place.
                 MainForm.theInstance.deleteMethod(false, "ORGAN", MainForm.theInstance.contentsOrgan);
-                row["ID"] = (int)listBoxOrganId.SelectedItem;
+                row["ID"] = listBoxOrganId.SelectedItem;
                 id = (int)listBoxOrganId.SelectedItem;
                 MainForm.idOrgan--;
                 table.Rows.Find(row["ID"]).ItemArray = row.ItemArray;

@@ -496,27 +496,27 @@ namespace FillForm
                             }
                         }
 
-                        foreach (Control cheldate in e.Controls)
+                        foreach (Control box in e.Controls)
                         {
-                            if (cheldate.GetType() == typeof(TextBox))
+                            if (box.GetType() == typeof(TextBox))
                             {
                                 for (int i = 0; i < row.ItemArray.Length; i++)
                                 {
-                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(cheldate.Name.Replace("textBox", "").ToUpper()))
+                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(box.Name.Replace("textBox", "").ToUpper()))
                                     {
-                                        row[i] = cheldate.Text;
+                                        row[i] = box.Text;
                                     }
                                 }
                             }
-                            if (cheldate.GetType() == typeof(ComboBox))
+                            if (box.GetType() == typeof(ComboBox))
                             {
                                 for (int i = 0; i < row.ItemArray.Length; i++)
                                 {
-                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(cheldate.Name.Replace("comboBox", "").ToUpper()))
+                                    if (MainForm.dataSet1.Tables["ORG"].Columns[i].ColumnName.Equals(box.Name.Replace("comboBox", "").ToUpper()))
                                     {
-                                        if ((cheldate as ComboBox).SelectedItem != null)
+                                        if ((box as ComboBox).SelectedItem != null)
                                         {
-                                            row[i] = (cheldate as ComboBox).SelectedItem.ToString();
+                                            row[i] = (box as ComboBox).SelectedItem.ToString();
                                         }
                                     }
                                 }
@@ -546,7 +546,7 @@ namespace FillForm
             // is stepped back so the increment in save cancels it. Example: with idORG 10, an edit
             // leaves 10, while a new record takes ID 10 and leaves 11.
             MainForm.theInstance.deleteMethod(false, "ORG", MainForm.theInstance.contentsOrg);
-            row["ID"] = (int)listBoxOrgId.SelectedItem;
+            row["ID"] = listBoxOrgId.SelectedItem;
             id = (int)listBoxOrgId.SelectedItem;
             MainForm.idORG--;
 

@@ -361,7 +361,7 @@ namespace FillForm
             {
                 // The old file is removed when it is found; the row keeps the selected payee's ID.
                 MainForm.theInstance.deleteMethod(false, "PD", MainForm.theInstance.contentsPD);
-                row["ID"] = (int)listBoxAdresId.SelectedItem;
+                row["ID"] = listBoxAdresId.SelectedItem;
                 id = (int)listBoxAdresId.SelectedItem;
                 MainForm.idPD--;
                 // Editing overwrites the existing row's values in place, keeping its position in

@@ -506,7 +506,7 @@ namespace FillForm
                 // The old file is removed when it is found; the row keeps the chosen address's ID
                 // and is overwritten in place.
                 MainForm.theInstance.deleteMethod(false, "PRIN", MainForm.theInstance.contentsPrin);
-                row["ID"] = (int)listBoxPrebId.SelectedItem;
+                row["ID"] = listBoxPrebId.SelectedItem;
                 id = (int)listBoxPrebId.SelectedItem;
                 MainForm.idPrin--;
                 table.Rows.Find(row["ID"]).ItemArray = row.ItemArray;
